@@ -1,0 +1,16 @@
+using CSharp.Abstractions;
+
+using Briraria.Platform.Metadata.Attributes;
+using Briraria.Platform.Security.Abstractions;
+using Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations;
+
+using System.Linq.Expressions;
+
+namespace Briraria.Delo.Platform.Storage.Model;
+
+[Shared]
+[Static]
+public static partial class DataContextGeneratedExtensions
+{
+
+}
