@@ -16,7 +16,7 @@ namespace Briraria.Delo.Platform.Storage.Model
     /// </summary>
     [Shared]
     [Static]
-    public static class DataContextGeneratedExtensions
+    public static partial class DataContextGeneratedExtensions
     {
         /// <summary>
         /// Returns the rows whose IsnBlob equals the Item1 of some key record, as c =&gt;
@@ -50,7 +50,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             // nullable and Expression.Equal needs both sides to have the same type. A row with a
             // null IsnBlob never equals a converted key. Quote is needed because Queryable.Any
             // expects an expression tree as its predicate, not a compiled delegate.
-            var body = Expression.Call(methodInfo: containsMethod, arguments: new Expression[] { Expression.PropertyOrField(Expression.Constant(new { pksAsQueryable }), nameof(pksAsQueryable)), Expression.Quote(Expression.Lambda<Func<KeyRecord<long>, bool>>(Expression.Equal(Expression.Property(parameterExpression, typeof(IDeloBlobContents).GetProperty(nameof(IDeloBlobContents.IsnBlob))), Expression.Convert(Expression.Property(argument3, typeof(KeyRecord<long>).GetProperty(nameof(KeyRecord<long>.Item1))), typeof(long?))), argument3)) });
+            var body = Expression.Call(method: containsMethod, arguments: new Expression[] { Expression.PropertyOrField(Expression.Constant(new { pksAsQueryable }), nameof(pksAsQueryable)), Expression.Quote(Expression.Lambda<Func<KeyRecord<long>, bool>>(Expression.Equal(Expression.Property(parameterExpression, typeof(IDeloBlobContents).GetProperty(nameof(IDeloBlobContents.IsnBlob))), Expression.Convert(Expression.Property(argument3, typeof(KeyRecord<long>).GetProperty(nameof(KeyRecord<long>.Item1))), typeof(long?))), argument3)) });
             var lambda = Expression.Lambda<Func<IDeloBlobContents, bool>>(body, parameterExpression);
             var resultQueryable = System.Linq.Queryable.Where(set, lambda);
             return resultQueryable;
@@ -89,7 +89,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             var argument5 = Expression.Parameter(typeof(KeyRecord<string, long>), "k");
             // Item1 is compared to DueDep with no conversion, because both are string. Only Item2
             // needs lifting to long? to match the nullable IsnForumTheme.
-            var body = Expression.Call(methodInfo: containsMethod, arguments: new Expression[] { Expression.PropertyOrField(Expression.Constant(new { pksAsQueryable }), nameof(pksAsQueryable)), Expression.Quote(Expression.Lambda<Func<KeyRecord<string, long>, bool>>(Expression.AndAlso(Expression.Equal(Expression.Property(parameterExpression, typeof(IForumDue).GetProperty(nameof(IForumDue.DueDep))), Expression.Property(argument5, typeof(KeyRecord<string, long>).GetProperty(nameof(KeyRecord<string, long>.Item1)))), Expression.Equal(Expression.Property(parameterExpression, typeof(IForumDue).GetProperty(nameof(IForumDue.IsnForumTheme))), Expression.Convert(Expression.Property(argument5, typeof(KeyRecord<string, long>).GetProperty(nameof(KeyRecord<string, long>.Item2))), typeof(long?)))), argument5)) });
+            var body = Expression.Call(method: containsMethod, arguments: new Expression[] { Expression.PropertyOrField(Expression.Constant(new { pksAsQueryable }), nameof(pksAsQueryable)), Expression.Quote(Expression.Lambda<Func<KeyRecord<string, long>, bool>>(Expression.AndAlso(Expression.Equal(Expression.Property(parameterExpression, typeof(IForumDue).GetProperty(nameof(IForumDue.DueDep))), Expression.Property(argument5, typeof(KeyRecord<string, long>).GetProperty(nameof(KeyRecord<string, long>.Item1)))), Expression.Equal(Expression.Property(parameterExpression, typeof(IForumDue).GetProperty(nameof(IForumDue.IsnForumTheme))), Expression.Convert(Expression.Property(argument5, typeof(KeyRecord<string, long>).GetProperty(nameof(KeyRecord<string, long>.Item2))), typeof(long?)))), argument5)) });
             var lambda = Expression.Lambda<Func<IForumDue, bool>>(body, parameterExpression);
             var resultQueryable = System.Linq.Queryable.Where(set, lambda);
             return resultQueryable;
@@ -115,7 +115,7 @@ namespace Briraria.Delo.Platform.Storage.Model
                     m1.GetGenericArguments()[0],
                     typeof(bool)))})).MakeGenericMethod(typeof(KeyRecord<long>));
             var argument3 = Expression.Parameter(typeof(KeyRecord<long>), "k");
-            var body = Expression.Call(methodInfo: containsMethod, arguments: new Expression[] { Expression.PropertyOrField(Expression.Constant(new { pksAsQueryable }), nameof(pksAsQueryable)), Expression.Quote(Expression.Lambda<Func<KeyRecord<long>, bool>>(Expression.Equal(Expression.Property(parameterExpression, typeof(IForumTheme).GetProperty(nameof(IForumTheme.IsnForumTheme))), Expression.Convert(Expression.Property(argument3, typeof(KeyRecord<long>).GetProperty(nameof(KeyRecord<long>.Item1))), typeof(long?))), argument3)) });
+            var body = Expression.Call(method: containsMethod, arguments: new Expression[] { Expression.PropertyOrField(Expression.Constant(new { pksAsQueryable }), nameof(pksAsQueryable)), Expression.Quote(Expression.Lambda<Func<KeyRecord<long>, bool>>(Expression.Equal(Expression.Property(parameterExpression, typeof(IForumTheme).GetProperty(nameof(IForumTheme.IsnForumTheme))), Expression.Convert(Expression.Property(argument3, typeof(KeyRecord<long>).GetProperty(nameof(KeyRecord<long>.Item1))), typeof(long?))), argument3)) });
             var lambda = Expression.Lambda<Func<IForumTheme, bool>>(body, parameterExpression);
             var resultQueryable = System.Linq.Queryable.Where(set, lambda);
             return resultQueryable;
@@ -164,7 +164,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             var argument4 = Expression.Parameter(typeof(KeyRecord<long, string>), "k");
             // Only Item1 is converted, to long?, to match the nullable IsnRequest. ObjectId and
             // Item2 are both string and are compared directly.
-            var body = Expression.Call(methodInfo: containsMethod, arguments: new Expression[] { Expression.PropertyOrField(Expression.Constant(new { pksAsQueryable }), nameof(pksAsQueryable)), Expression.Quote(Expression.Lambda<Func<KeyRecord<long, string>, bool>>(Expression.AndAlso(Expression.Equal(Expression.Property(parameterExpression, typeof(IEvntObserved).GetProperty(nameof(IEvntObserved.IsnRequest))), Expression.Convert(Expression.Property(argument4, typeof(KeyRecord<long, string>).GetProperty(nameof(KeyRecord<long, string>.Item1))), typeof(long?))), Expression.Equal(Expression.Property(parameterExpression, typeof(IEvntObserved).GetProperty(nameof(IEvntObserved.ObjectId))), Expression.Property(argument4, typeof(KeyRecord<long, string>).GetProperty(nameof(KeyRecord<long, string>.Item2))))), argument4)) });
+            var body = Expression.Call(method: containsMethod, arguments: new Expression[] { Expression.PropertyOrField(Expression.Constant(new { pksAsQueryable }), nameof(pksAsQueryable)), Expression.Quote(Expression.Lambda<Func<KeyRecord<long, string>, bool>>(Expression.AndAlso(Expression.Equal(Expression.Property(parameterExpression, typeof(IEvntObserved).GetProperty(nameof(IEvntObserved.IsnRequest))), Expression.Convert(Expression.Property(argument4, typeof(KeyRecord<long, string>).GetProperty(nameof(KeyRecord<long, string>.Item1))), typeof(long?))), Expression.Equal(Expression.Property(parameterExpression, typeof(IEvntObserved).GetProperty(nameof(IEvntObserved.ObjectId))), Expression.Property(argument4, typeof(KeyRecord<long, string>).GetProperty(nameof(KeyRecord<long, string>.Item2))))), argument4)) });
             var lambda = Expression.Lambda<Func<IEvntObserved, bool>>(body, parameterExpression);
             var resultQueryable = System.Linq.Queryable.Where(set, lambda);
             return resultQueryable;
@@ -190,7 +190,7 @@ namespace Briraria.Delo.Platform.Storage.Model
                     m1.GetGenericArguments()[0],
                     typeof(bool)))})).MakeGenericMethod(typeof(KeyRecord<long>));
             var argument3 = Expression.Parameter(typeof(KeyRecord<long>), "k");
-            var body = Expression.Call(methodInfo: containsMethod, arguments: new Expression[] { Expression.PropertyOrField(Expression.Constant(new { pksAsQueryable }), nameof(pksAsQueryable)), Expression.Quote(Expression.Lambda<Func<KeyRecord<long>, bool>>(Expression.Equal(Expression.Property(parameterExpression, typeof(ISrchRequest).GetProperty(nameof(ISrchRequest.IsnRequest))), Expression.Convert(Expression.Property(argument3, typeof(KeyRecord<long>).GetProperty(nameof(KeyRecord<long>.Item1))), typeof(long?))), argument3)) });
+            var body = Expression.Call(method: containsMethod, arguments: new Expression[] { Expression.PropertyOrField(Expression.Constant(new { pksAsQueryable }), nameof(pksAsQueryable)), Expression.Quote(Expression.Lambda<Func<KeyRecord<long>, bool>>(Expression.Equal(Expression.Property(parameterExpression, typeof(ISrchRequest).GetProperty(nameof(ISrchRequest.IsnRequest))), Expression.Convert(Expression.Property(argument3, typeof(KeyRecord<long>).GetProperty(nameof(KeyRecord<long>.Item1))), typeof(long?))), argument3)) });
             var lambda = Expression.Lambda<Func<ISrchRequest, bool>>(body, parameterExpression);
             var resultQueryable = System.Linq.Queryable.Where(set, lambda);
             return resultQueryable;

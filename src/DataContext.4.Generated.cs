@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Briraria.Platform.Storage;
 using Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations;
-using Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations.SqlServer;
 using Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations.Extensions;
 
 namespace Briraria.Delo.Platform.Storage.Model

@@ -4,15 +4,11 @@ using System.ComponentModel.DataAnnotations.Schema;
 using System.Linq;
 using System.Linq.Expressions;
 
-using Briraria.Delo.Model.Mapping;
-using Briraria.Delo.Model.TystPlugin;
 using Briraria.Platform.Metadata;
 using Briraria.Platform.Metadata.Attributes;
-using Briraria.Platform.Semantics.Data.TimeVariant;
 using Briraria.Platform.Storage;
 using Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations.Extensions;
 
-using Briraria.Platform.AppSettings.Abstractions;
 
 using TvpOperations = Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations;
 

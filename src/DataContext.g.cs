@@ -8,8 +8,6 @@ using Briraria.Platform.Storage;
 using Briraria.Platform.Storage.EntityFrameworkCore;
 using Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations;
 using Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations.Extensions;
-using Briraria.Platform.Storage.EntityFrameworkCore.Model;
-using Briraria.Platform.Storage.Model;
 
 #nullable disable
 
@@ -50,7 +48,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         public static IQueryable<IDocSign> DocSign_Queryable_By_IsnDocSign(this IDataContext context, IEnumerable<KeyRecord<Int64>> docSignPkRecords)
         {
             var pksAsQueryable = context.AsQueryable(docSignPkRecords);
-            return context.DocSigns.Where(c => pksAsQueryable.Select<KeyRecord<Int64>, Int64>(k => (System.Int64)(k.Item1)).Contains(c.IsnDocSign));
+            return context.DocSigns.Where(c => pksAsQueryable.Select<KeyRecord<Int64>, Int64?>(k => (System.Int64?)(k.Item1)).Contains(c.IsnDocSign));
         }
 
 
@@ -87,7 +85,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         public static IQueryable<IDocWho> DocWho_Queryable_By_IsnDocWho(this IDataContext context, IEnumerable<KeyRecord<Int64>> docWhoPkRecords)
         {
             var pksAsQueryable = context.AsQueryable(docWhoPkRecords);
-            return context.DocWhos.Where(c => pksAsQueryable.Select<KeyRecord<Int64>, Int64>(k => (System.Int64)(k.Item1)).Contains(c.IsnDocWho));
+            return context.DocWhos.Where(c => pksAsQueryable.Select<KeyRecord<Int64>, Int64?>(k => (System.Int64?)(k.Item1)).Contains(c.IsnDocWho));
         }
 
 

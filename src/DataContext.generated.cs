@@ -3,11 +3,8 @@ using System.Collections.Generic;
 using System.Collections.Immutable;
 using System.Linq;
 using System.Linq.Expressions;
-using Briraria.Platform.Core.Integration;
 using Briraria.Platform.Metadata.Attributes;
 using Briraria.Platform.Storage;
-using Briraria.Platform.Storage.Traits;
-using Briraria.Platform.Storage.EntityFrameworkCore.Traits;
 using Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations.Extensions;
 using TvpOperations = Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations;
 

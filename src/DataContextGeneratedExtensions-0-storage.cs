@@ -7,14 +7,8 @@ using Microsoft.EntityFrameworkCore;
 using Briraria.Platform.Storage;
 using Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations;
 using Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations.Extensions;
-using Briraria.Platform.Storage.Filtering;
-using Briraria.Platform.Storage.Expressions;
-using Briraria.Platform.Storage.Task;
-using Briraria.Platform.Storage.EntityFrameworkCore.LocalizableQueries;
-using Briraria.Platform.Storage.EntityFrameworkCore.Paging;
 
 using Briraria.Delo.Platform.Storage.Model;
-using Briraria.Delo.Platform.Storage.Model.Custom;
 using Briraria.Platform.Metadata.Attributes;
 using Briraria.Platform.Storage.EntityFrameworkCore;
 

@@ -7,7 +7,6 @@ using Briraria.Platform.Storage.EntityFrameworkCore;
 using Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations.Extensions;
 using Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations;
 using Briraria.Platform.Metadata;
-using Page = Briraria.Platform.Common.TopQuery<Briraria.Platform.Common.TopOptions>;
 using Briraria.Platform.Metadata.Attributes;
 
 namespace Briraria.Delo.Platform.Storage.Model

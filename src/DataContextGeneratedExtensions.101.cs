@@ -10,7 +10,6 @@ using Microsoft.EntityFrameworkCore;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Linq.Expressions;
-using Briraria.Platform.Common.Model;
 using Briraria.Platform.Metadata.Attributes;
 
 namespace Briraria.Delo.Platform.Storage.Model

@@ -5,7 +5,6 @@ using System.Data.Common;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Runtime.CompilerServices;
-using Briraria.Delo.Platform.Storage.Model.Entities;
 using Briraria.Platform.Storage;
 using Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations;
 using Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations.Extensions;

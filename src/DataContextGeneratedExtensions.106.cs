@@ -3,7 +3,6 @@ using Briraria.Platform.Metadata.Attributes;
 using Briraria.Platform.Storage;
 using Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations;
 using Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations.Extensions;
-using Briraria.Platform.Common.Context;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;

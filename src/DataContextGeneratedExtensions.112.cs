@@ -1,7 +1,5 @@
-using CSharp.Abstractions;
 
 using Briraria.Platform.Metadata.Attributes;
-using Briraria.Platform.Security.Abstractions;
 using Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations;
 
 using System.Linq.Expressions;

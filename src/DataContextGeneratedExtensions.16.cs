@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
-using Briraria.Delo.Platform.Storage.FiasAddresses;
 using Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations.Extensions;
 using Briraria.Platform.Metadata;
 using Briraria.Platform.Metadata.Attributes;

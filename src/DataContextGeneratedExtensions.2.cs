@@ -7,6 +7,7 @@ namespace Briraria.Delo.Platform.Storage.Model
     using Briraria.Platform.Storage;
     using Briraria.Platform.Storage.EntityFrameworkCore;
     using Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations.Extensions;
+    using TvpOperations = Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations;
 
     /// <summary>
     /// Provides extension methods for the IDataContext and related interfaces.

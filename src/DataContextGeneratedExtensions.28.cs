@@ -1,13 +1,8 @@
 using Briraria.Delo.Platform.Storage.Model;
 using Briraria.Platform.Metadata;
 using Briraria.Platform.Metadata.Attributes;
-using Briraria.Platform.Security.Enums;
-using Briraria.Platform.Security.Model;
 using Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations;
 using Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations.Extensions;
-using Briraria.Platform.Storage.Model;
-using Briraria.Platform.Storage.Model.MeasureUnits;
-using Briraria.Platform.Storage.Session;
 using Microsoft.EntityFrameworkCore;
 using System.Collections;
 using System.Collections.Generic;

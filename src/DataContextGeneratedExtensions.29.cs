@@ -7,19 +7,10 @@ using System.Xml.Serialization;
 
 using Briraria.Platform.Common;
 using Briraria.Platform.Storage;
-using Briraria.Platform.Storage.Base;
-using Briraria.Platform.Storage.EntityBase;
 using Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations;
-using Briraria.Platform.Storage.Linq;
-using Briraria.Platform.Storage.Linq.EntityFrameworkCore;
-using Briraria.Platform.Storage.Extensions;
 using Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations.Extensions;
-using Briraria.Platform.Metadata.Serialization;
-using Briraria.Platform.Common.Extensions;
 using Briraria.Platform.Metadata;
 using Briraria.Platform.Metadata.Attributes;
-using Briraria.Platform.Metadata.Core;
-using Briraria.Platform.Metadata.Extensions;
 
 namespace Briraria.Delo.Platform.Storage.Model
 {

@@ -7,7 +7,6 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 using Microsoft.EntityFrameworkCore;
 
-using Briraria.Platform.AppSettings.Abstractions;
 using Briraria.Platform.Metadata.Attributes;
 using Briraria.Platform.Storage;
 using Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations;

@@ -2,8 +2,6 @@ using Briraria.Platform.Storage;
 using Briraria.Platform.Storage.EntityFrameworkCore;
 using Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations;
 using Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations.Extensions;
-using Briraria.Platform.Storage.Internals;
-using Briraria.Platform.Storage.Internals.EntityFrameworkCore.Sql;
 using System;
 using System.Linq;
 using System.Linq.Expressions;

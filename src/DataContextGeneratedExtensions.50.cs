@@ -8,9 +8,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Briraria.Platform.Metadata.Attributes;
-using Briraria.Platform.GeneratedCode.Metadata;
 using Briraria.Platform.Storage;
-using Briraria.Platform.GeneratedCode.Metadata.Storage;
 using Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations;
 
 [Static]

@@ -1,10 +1,7 @@
 using Briraria.Platform.Metadata.Attributes;
 using Briraria.Platform.Storage;
-using Briraria.Platform.Storage.EntityFrameworkCore.QueryableExtensions;
-using Briraria.Platform.Storage.EntityFrameworkCore.TransitionManagement;
 using Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations;
 using Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations.Extensions;
-using Briraria.Platform.Storage.Model.Deb;
 using Microsoft.EntityFrameworkCore;
 
 #pragma warning disable CS0618 // Type or member is obsolete

@@ -10,7 +10,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 {   
     [Shared]
     [Static]
-    public static class DataContextGeneratedExtensions
+    public static partial class DataContextGeneratedExtensions
     {
         /// <summary>
         /// Returns the reverse links of the given links; keys matching no link, or links with no

@@ -9,7 +9,7 @@ namespace Briraria.Delo.Platform.Storage.Model
     public static partial class DataContextGeneratedExtensions
     {
         public static IQueryable<Briraria.Delo.Platform.Storage.Model.IUserSrchGroup> UserSrchGroup_Queryable_By_IsnGroup(
-            this Briraria.Platform.Storage.IDataContext context,
+            this Briraria.Delo.Platform.Storage.Model.IDataContext context,
             IEnumerable<KeyRecord<long>> srchGroupPkRecords)
         {
             // The keys are handed to AsQueryable so the whole batch can be matched in one database
@@ -31,7 +31,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         /// rows.
         /// </summary>
         public static IQueryable<Briraria.Delo.Platform.Storage.Model.IUserSrchGroup> UserSrchGroups_Queryable_Of(
-            this Briraria.Platform.Storage.IDataContext context,
+            this Briraria.Delo.Platform.Storage.Model.IDataContext context,
             IEnumerable<Briraria.Delo.Platform.Storage.Model.ISrchGroup> parents)
         {
             // This is a deferred LINQ-to-objects sequence; parents is read only when the key batch
@@ -44,7 +44,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         }
 
         public static IQueryable<Briraria.Delo.Platform.Storage.Model.ISrchGroupItem> SrchGroupItem_Queryable_By_IsnGroupAndIsnRequest(
-            this Briraria.Platform.Storage.IDataContext context,
+            this Briraria.Delo.Platform.Storage.Model.IDataContext context,
             IEnumerable<KeyRecord<long, long>> srchGroupItemPkRecords)
         {
             IQueryable<KeyRecord<long, long>> pksAsQueryable = ((IDbContext)context).AsQueryable(srchGroupItemPkRecords, null);
@@ -60,7 +60,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         /// repeated keys but still only one row per group.
         /// </summary>
         public static IQueryable<Briraria.Delo.Platform.Storage.Model.ISrchGroup> SrchGroup_Queryable_Of(
-            this Briraria.Platform.Storage.IDataContext context,
+            this Briraria.Delo.Platform.Storage.Model.IDataContext context,
             IEnumerable<Briraria.Delo.Platform.Storage.Model.ISrchGroupItem> parents)
         {
             IEnumerable<KeyRecord<long>> srchGroupPkRecords =
@@ -74,7 +74,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         /// Items whose IsnRequest is null are left out, so they add nothing to the result.
         /// </summary>
         public static IQueryable<Briraria.Delo.Platform.Storage.Model.ISrchRequest> SrchRequest_Queryable_Of(
-            this Briraria.Platform.Storage.IDataContext context,
+            this Briraria.Delo.Platform.Storage.Model.IDataContext context,
             IEnumerable<Briraria.Delo.Platform.Storage.Model.ISrchGroupItem> parents)
         {
             IEnumerable<KeyRecord<long>> srchRequestPkRecords =
@@ -85,7 +85,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         }
 
         public static IQueryable<Briraria.Delo.Platform.Storage.Model.IUserSrchGroup> UserSrchGroup_Queryable_By_IsnGroupAndIsnUser(
-            this Briraria.Platform.Storage.IDataContext context,
+            this Briraria.Delo.Platform.Storage.Model.IDataContext context,
             IEnumerable<KeyRecord<long, long>> userSrchGroupPkRecords)
         {
             IQueryable<KeyRecord<long, long>> pksAsQueryable = ((IDbContext)context).AsQueryable(userSrchGroupPkRecords, null);
@@ -101,7 +101,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         /// a column named IsnUser.
         /// </summary>
         public static IQueryable<Briraria.Delo.Platform.Storage.Model.IUserCl> UserCl_Queryable_Of(
-            this Briraria.Platform.Storage.IDataContext context,
+            this Briraria.Delo.Platform.Storage.Model.IDataContext context,
             IEnumerable<Briraria.Delo.Platform.Storage.Model.IUserSrchGroup> parents)
         {
             IEnumerable<KeyRecord<long>> userClPkRecords =
@@ -112,7 +112,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         }
 
         public static IQueryable<Briraria.Delo.Platform.Storage.Model.ISrchGroup> SrchGroup_Queryable_Of(
-            this Briraria.Platform.Storage.IDataContext context,
+            this Briraria.Delo.Platform.Storage.Model.IDataContext context,
             IEnumerable<Briraria.Delo.Platform.Storage.Model.IUserSrchGroup> parents)
         {
             IEnumerable<KeyRecord<long>> srchGroupPkRecords =
@@ -127,7 +127,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         /// requests.
         /// </summary>
         public static IQueryable<Briraria.Delo.Platform.Storage.Model.ISrchRequest> SrchRequest_Queryable_By_IsnView(
-            this Briraria.Platform.Storage.IDataContext context,
+            this Briraria.Delo.Platform.Storage.Model.IDataContext context,
             IEnumerable<KeyRecord<long>> srchViewPkRecords)
         {
             IQueryable<KeyRecord<long>> pksAsQueryable = ((IDbContext)context).AsQueryable(srchViewPkRecords, null);
@@ -137,7 +137,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         }
 
         public static IQueryable<Briraria.Delo.Platform.Storage.Model.ISrchRequest> SrchRequests_Queryable_Of(
-            this Briraria.Platform.Storage.IDataContext context,
+            this Briraria.Delo.Platform.Storage.Model.IDataContext context,
             IEnumerable<Briraria.Delo.Platform.Storage.Model.ISrchView> parents)
         {
             IEnumerable<KeyRecord<long>> srchViewPkRecords =
@@ -152,7 +152,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         /// view key can match several descriptions.
         /// </summary>
         public static IQueryable<Briraria.Delo.Platform.Storage.Model.ISrchViewDesc> SrchViewDesc_Queryable_By_IsnView(
-            this Briraria.Platform.Storage.IDataContext context,
+            this Briraria.Delo.Platform.Storage.Model.IDataContext context,
             IEnumerable<KeyRecord<long>> srchViewPkRecords)
         {
             IQueryable<KeyRecord<long>> pksAsQueryable = ((IDbContext)context).AsQueryable(srchViewPkRecords, null);
@@ -162,7 +162,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         }
 
         public static IQueryable<Briraria.Delo.Platform.Storage.Model.ISrchViewDesc> SrchViewDescs_Queryable_Of(
-            this Briraria.Platform.Storage.IDataContext context,
+            this Briraria.Delo.Platform.Storage.Model.IDataContext context,
             IEnumerable<Briraria.Delo.Platform.Storage.Model.ISrchView> parents)
         {
             IEnumerable<KeyRecord<long>> srchViewPkRecords =

@@ -9,7 +9,6 @@ namespace Briraria.Delo.Platform.Storage.Model
     using Briraria.Platform.Storage.EntityFrameworkCore;
     using Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations;
     using Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations.Extensions;
-    using Briraria.Platform.Storage.Extensions;
     using Briraria.Platform.Metadata.Attributes;
     using Microsoft.EntityFrameworkCore;
 

@@ -12,8 +12,6 @@ using global::System.Linq.Expressions;
 using global::Briraria.Platform.Storage;
 using global::Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations;
 using global::Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations.Extensions;
-using global::Briraria.Platform.Storage.Linq;
-using global::Briraria.Platform.Storage.Model;
 
 #pragma warning disable CS1591
 

@@ -5,11 +5,8 @@ using Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations;
 using Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations.Extensions;
 using System.Linq.Expressions;
 using Briraria.Platform.Metadata.Attributes;
-using Briraria.Platform.Common.InternalServices;
 using Briraria.Delo.Platform.Storage.Model;
-using Briraria.Platform.Common.DataContracts;
 using Briraria.Platform.Storage;
-using Briraria.Platform.Storage.Metadata;
 using Microsoft.EntityFrameworkCore.Storage;
 
 namespace Briraria.Delo.Platform.Storage.Model

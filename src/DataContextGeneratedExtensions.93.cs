@@ -9,7 +9,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 {
 	[Briraria.Platform.Metadata.Attributes.SharedAttribute]
 	[Briraria.Platform.Metadata.Attributes.StaticAttribute]
-	public static class DataContextGeneratedExtensions
+	public static partial class DataContextGeneratedExtensions
 	{
 		public static System.Linq.IQueryable<ISevAssociation> SevAssociation_Queryable_By_PrjRcIsnPrj(this IDataContext context, System.Collections.Generic.IEnumerable<Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations.KeyRecord<long>> prjRcPkRecords)
 		{

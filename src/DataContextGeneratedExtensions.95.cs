@@ -45,7 +45,7 @@ public static partial class DataContextGeneratedExtensions
 	{
 		// The key list is passed to the database as a table, so it is enumerated when the query
 		// runs, not here.
-		var pksAsQueryable = prjVisaSignPkRecords.AsQueryable(context);
+		var pksAsQueryable = context.AsQueryable(prjVisaSignPkRecords);
 		// Only files whose RefFileType equals 5 are returned; files with the same IsnObject but
 		// another type are excluded.
 		return context.RefFiles.Where(c => pksAsQueryable.Any(k => c.IsnObject == k.Item1) && c.RefFileType == 5);
@@ -59,7 +59,7 @@ public static partial class DataContextGeneratedExtensions
 	
 	public static IQueryable<IPrjFolderItem> PrjFolderItem_Queryable_By_IsnPrjVisaSign(this IDataContext context, IEnumerable<TvpOperations.KeyRecord<long>> prjVisaSignPkRecords)
 	{
-		var pksAsQueryable = prjVisaSignPkRecords.AsQueryable(context);
+		var pksAsQueryable = context.AsQueryable(prjVisaSignPkRecords);
 		return context.PrjFolderItems.Where(c => pksAsQueryable.Any(k => c.IsnPrjVisaSign == k.Item1));
 	}
 	
@@ -74,7 +74,7 @@ public static partial class DataContextGeneratedExtensions
 		// Keys are first joined to PrjVisaSigns, so a key with no matching signature row yields no
 		// associations even if such a link exists.
 		return 
-			from pk in prjVisaSignPkRecords.AsQueryable(context)
+			from pk in context.AsQueryable(prjVisaSignPkRecords)
 			from attached in context.PrjVisaSigns.Where(entity => entity.IsnPrjVisaSign == pk.Item1)
 			select new PlatformStorage.JoinResult<TvpOperations.KeyRecord<long>, IPrjVisaSign>
 			{
@@ -87,7 +87,7 @@ public static partial class DataContextGeneratedExtensions
 	
 	public static IQueryable<IPrjRc> PrjRc_Queryable_By_IsnPrjStage(this IDataContext context, IEnumerable<TvpOperations.KeyRecord<long>> prjStageClPkRecords)
 	{
-		var pksAsQueryable = prjStageClPkRecords.AsQueryable(context);
+		var pksAsQueryable = context.AsQueryable(prjStageClPkRecords);
 		return context.PrjRcs.Where(c => pksAsQueryable.Any(k => c.IsnPrjStage == k.Item1));
 	}
 	

@@ -10,7 +10,7 @@ public static partial class DataContextGeneratedExtensions
     {
         // The key list becomes a server-side table, so the whole lookup runs as one query instead
         // of one per key. An empty list yields an empty result.
-        var resolutionPksAsQueryable = context.AsQueryable(resolutionPkRecords, tableAlias: null);
+        var resolutionPksAsQueryable = context.AsQueryable(resolutionPkRecords, storeIdentifier: null);
         // Associations link to a resolution by a text key, so the join builds "ISN#" plus the
         // resolution key and also requires ObjectName "RESOLUTION". A resolution with key 42
         // matches only associations whose ObjectId is "ISN#42".
@@ -24,7 +24,7 @@ public static partial class DataContextGeneratedExtensions
 
     public static IQueryable<IResolutionCard> ResolutionCard_Queryable_By_DueAndIsnResolution(this IDataContext context, IEnumerable<KeyRecord<String, Int64>> resolutionCardPkRecords)
     {
-        var pksAsQueryable = context.AsQueryable(resolutionCardPkRecords, tableAlias: null);
+        var pksAsQueryable = context.AsQueryable(resolutionCardPkRecords, storeIdentifier: null);
         // A card matches only when both Due and IsnResolution equal the same key record. Matching
         // each field against its own key list would also pair values taken from different records.
         var children = context.ResolutionCards.Where(c => pksAsQueryable.Any(k => c.Due == k.Item1 && c.IsnResolution == k.Item2));
@@ -76,7 +76,7 @@ public static partial class DataContextGeneratedExtensions
 
     public static IQueryable<IReminder> Reminder_Queryable_By_IsnReply(this IDataContext context, IEnumerable<KeyRecord<Int64>> replyPkRecords)
     {
-        var pksAsQueryable = context.AsQueryable(replyPkRecords, tableAlias: null);
+        var pksAsQueryable = context.AsQueryable(replyPkRecords, storeIdentifier: null);
         // Any acts as a semi-join, so a reminder comes back once even if its reply key is listed
         // twice.
         var children = context.Reminders.Where(c => pksAsQueryable.Any(k => c.IsnReply == k.Item1));

@@ -2,14 +2,8 @@ using System.Collections.Generic;
 using System.Linq;
 using Briraria.Delo.Platform.Storage.Model;
 using System.Linq.Expressions;
-using Briraria.Platform.AppSettings;
-using Briraria.Platform.Cache.Interfaces;
-using Briraria.Platform.Context.Security;
 using Briraria.Platform.Metadata.Attributes;
-using Briraria.Platform.Storage.DbScheme;
-using Briraria.Platform.Storage.EntityFrameworkCore.Providers;
 using Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations.Extensions;
-using Briraria.Syntax;
 using TvpOperations = Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations;
 namespace Briraria.Delo.Platform.Storage.Model
 {

@@ -15,7 +15,7 @@ using Briraria.Platform.Metadata.Attributes; // SharedAttribute, StaticAttribute
 /// </summary>
 [Shared]
 [Static]
-public static class DataContextGeneratedExtensions
+public static partial class DataContextGeneratedExtensions
 {
 	public static IQueryable<IRefFile> RefFile_Queryable_By_IsnUserLock(this IDataContext context, IEnumerable<KeyRecord<long>> userClPkRecords)
 	{

@@ -5,7 +5,6 @@ namespace Briraria.Delo.Platform.Storage.Model
     using System.Linq.Expressions;
     using System.ComponentModel.DataAnnotations;
     using System.ComponentModel.DataAnnotations.Schema;
-    using Briraria.Platform.AppSettings.Abstractions;
     using Briraria.Platform.Storage;
     using Briraria.Platform.Storage.EntityFrameworkCore;
     using Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations;

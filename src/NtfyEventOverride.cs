@@ -1,6 +1,5 @@
 using System.ComponentModel.DataAnnotations.Schema;
 using Briraria.Platform.Metadata.Attributes;
-using Briraria.Platform.Common.Extensions;
 using Briraria.Platform.Common;
 using Briraria.Platform.Storage;
 using Briraria.Platform.Storage.EntityFrameworkCore;

@@ -1,4 +1,3 @@
-using Briraria.Delo.Platform.Storage.Shared;
 using Briraria.Platform.Metadata.Attributes;
 using Briraria.Platform.Storage;
 using Microsoft.EntityFrameworkCore;

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using Briraria.Platform.Security;
 using Briraria.Systems;
 using Briraria.Systems.Event;
 

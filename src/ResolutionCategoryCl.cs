@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using Briraria.Platform.Security;
 using Briraria.Systems;
 using Briraria.Systems.Event;
 

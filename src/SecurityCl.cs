@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using Briraria.Platform.Security;
 using Briraria.Systems;
 using Briraria.Systems.Event;
 

@@ -685,6 +685,30 @@ namespace Briraria.Delo.Platform.Storage.Model.Properties {
             }
         }
         
+        public static string ProtocolResultItem_Message_name {
+            get {
+                return ResourceManager.GetString("ProtocolResultItem_Message_name", resourceCulture);
+            }
+        }
+        
+        public static string ProtocolResultItem_SystemMessage_name {
+            get {
+                return ResourceManager.GetString("ProtocolResultItem_SystemMessage_name", resourceCulture);
+            }
+        }
+        
+        public static string ProtocolResultItem_MessageCode_name {
+            get {
+                return ResourceManager.GetString("ProtocolResultItem_MessageCode_name", resourceCulture);
+            }
+        }
+        
+        public static string ProtocolResultItem_StatusCategory_name {
+            get {
+                return ResourceManager.GetString("ProtocolResultItem_StatusCategory_name", resourceCulture);
+            }
+        }
+        
         public static string CheckInResult_name {
             get {
                 return ResourceManager.GetString("CheckInResult_name", resourceCulture);
