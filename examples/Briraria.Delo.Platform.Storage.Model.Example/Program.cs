@@ -2,6 +2,7 @@
 using System;
 using System.Linq;
 using Briraria.Delo.Platform.Storage.Model;
+using Briraria.Delo.Platform.Storage.Model.Helpers;
 using Briraria.Platform.Storage;
 using Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations;
 
@@ -35,3 +36,4 @@ Console.WriteLine("Relation RefFiles_Queryable_Of(doc 1): " +
 Console.WriteLine("Named query refLink.Owner (kind 2): " +
     string.Join(", ", link.Owner(context).Cast<IDocRc>().Select(d => d.FreeNum)));
 Console.WriteLine("Key record of doc 1: " + doc.GetPrimaryKeyRecord().Item1);
+Console.WriteLine("Localized name of Gender.Male: " + ResourceHelper<ResourceManagerWrapperDelo>.GetEnumString(Gender.Male));

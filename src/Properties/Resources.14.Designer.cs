@@ -1673,6 +1673,24 @@ namespace Briraria.Delo.Platform.Storage.Model.Properties {
             }
         }
         
+        public static string PrepTaskRightAssignType_None_name {
+            get {
+                return ResourceManager.GetString("PrepTaskRightAssignType_None_name", resourceCulture);
+            }
+        }
+        
+        public static string PrepTaskRightAssignType_Temporary_name {
+            get {
+                return ResourceManager.GetString("PrepTaskRightAssignType_Temporary_name", resourceCulture);
+            }
+        }
+        
+        public static string PrepTaskRightAssignType_Indefinitely_name {
+            get {
+                return ResourceManager.GetString("PrepTaskRightAssignType_Indefinitely_name", resourceCulture);
+            }
+        }
+        
         /// <summary>
         ///   Ищет локализованную строку, похожую на Вид владельца ссылки.
         /// </summary>
