@@ -1,7 +1,7 @@
 // Stand-in for the platform's data context: the platform makes the object behind a
 // [ContextInterface] interface and the entity objects behind the entity interfaces. Here both
 // are proxies over entities held in memory; queries run as LINQ over those objects, with
-// EF.Functions.Like evaluated by SQL LIKE rules.
+// EF.Functions.Like evaluated by SQL LIKE rules and reads through a missing row giving NULL.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -158,7 +158,27 @@ namespace Briraria.Platform.Storage
             {
                 return Expression.Call(LikeMethod, Visit(node.Arguments[1]), Visit(node.Arguments[2]));
             }
+            if (node.Method.Name == "get_Item" && node.Object != null && !node.Object.Type.IsValueType)
+            {
+                var arguments = Visit(node.Arguments);
+                return NullSafe(Visit(node.Object), target => node.Update(target, arguments));
+            }
             return base.VisitMethodCall(node);
+        }
+
+        protected override Expression VisitMember(MemberExpression node)
+        {
+            var target = Visit(node.Expression);
+            return target == null || target.Type.IsValueType ? node.Update(target) : NullSafe(target, node.Update);
+        }
+
+        /// <summary>Database NULL rule: a read through a missing row gives NULL (the type's default) instead of throwing.</summary>
+        private static Expression NullSafe(Expression target, Func<Expression, Expression> read)
+        {
+            var variable = Expression.Variable(target.Type);
+            var value = read(variable);
+            return Expression.Block(value.Type, new[] { variable }, Expression.Assign(variable, target),
+                Expression.Condition(Expression.ReferenceEqual(variable, Expression.Constant(null, target.Type)), Expression.Default(value.Type), value));
         }
 
         /// <summary>SQL LIKE: '%' matches any run of characters, '_' exactly one; NULL matches nothing.</summary>

@@ -173,6 +173,26 @@ namespace Briraria.Delo.Platform.Storage.Model.Tests
         }
 
         [Fact]
+        public void J3_ReadsThroughAMissingRow_GiveNullAsInTheDatabase()
+        {
+            Add<IDocRc>(d => { d.IsnDoc = 4401; d.KindDoc = 3; d.FreeNum = "44/1"; });
+            var inventory = Add<IInventory>(i => { i.KindDoc = 3; i.IsnDocRc = 4401; });
+            var card = Add<IUserCard>(c => { c.IsnLclassif = 90; c.Due = "0.9."; });
+            var department = InMemoryEntity.Create<IDepartment>();
+            department.DepartmentDue = "0.9.";
+            var cabinet = InMemoryEntity.Create<ICabinet>();
+            cabinet.Department = department;
+            Add<IUserCabinet>(u => { u.IsnLclassif = 90; u.HomeCabinet = 1; u.Cabinet = cabinet; });
+            Add<IUserCabinet>(u => { u.IsnLclassif = 90; u.HomeCabinet = 2; });
+
+            var row = inventory.InventorySharedDoc(_context).Single();
+
+            Assert.Equal(("44/1", null, null), (row.FreeNum, row.InventoryCategory, row.InventoryYear));
+            Assert.Equal(1L, card.UserCabinets(_context).Single().HomeCabinet);
+            Assert.Equal(1L, _context.UserCabinets_Queryable_By_UserCardIsnLclassifAndDue(new[] { new KeyRecord<long, string>(90, "0.9.") }).Single().HomeCabinet);
+        }
+
+        [Fact]
         public void J3_CanWriteOffUsers_KeepsUsersWhoseEighthFunclistCharacterIs1()
         {
             var nomenkl = Add<INomenklCl>(n => { n.IsnLclassif = 30; n.Due = "0.1."; });
