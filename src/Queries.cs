@@ -98,6 +98,8 @@ namespace Briraria.Delo.Platform.Storage.Model
                 case 2:
                 case 3:
                     return context.DocRcs.Where(x => x.IsnDoc == @this.IsnRefDoc).Take(1);
+                case 4:
+                    return context.Resolutions.Where(x => x.IsnResolution == @this.IsnRefDoc).Take(1);
                 case 7:
                     return context.PrjRcs.Where(x => x.IsnPrj == @this.IsnRefDoc).Take(1);
                 default:

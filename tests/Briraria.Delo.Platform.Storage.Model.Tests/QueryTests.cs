@@ -109,6 +109,8 @@ namespace Briraria.Delo.Platform.Storage.Model.Tests
         {
             Add<IDocRc>(d => { d.IsnDoc = 4; d.FreeNum = "doc"; });
             Add<IPrjRc>(p => { p.IsnPrj = 4; p.FreeNum = "project"; });
+            var resolution = Add<IResolution>(r => { r.IsnResolution = 4; r.ResolutionText = "resolution"; });
+            Add<IRefLink>(l => { l.IsnRefLink = 1; l.KindDoc = 4; l.IsnRefDoc = 4; });
             Add<IOrganizCl>(o => { o.IsnNode = 4; o.ClassifName = "organization"; });
             Add<ICitizen>(c => { c.IsnCitizen = 4; c.Surname = "citizen"; });
             IRefLink Link(long kind) { var l = InMemoryEntity.Create<IRefLink>(); l.KindDoc = kind; l.IsnRefDoc = 4; return l; }
@@ -116,7 +118,8 @@ namespace Briraria.Delo.Platform.Storage.Model.Tests
 
             Assert.Equal("doc", ((IDocRc)Link(3).Owner(_context).Single()).FreeNum);
             Assert.Equal("project", ((IPrjRc)Link(7).Owner(_context).Single()).FreeNum);
-            Assert.Throws<ArgumentOutOfRangeException>(() => Link(4).Owner(_context));
+            Assert.Equal("resolution", ((IResolution)resolution.RefLinks(_context).Single().Owner(_context).Single()).ResolutionText);
+            Assert.Throws<ArgumentOutOfRangeException>(() => Link(5).Owner(_context));
             Assert.Equal("organization", ((IOrganizCl)Address(106).Owner(_context).Single()).ClassifName);
             Assert.Equal("citizen", ((ICitizen)Address(109).Owner(_context).Single()).Surname);
             Assert.Throws<ArgumentOutOfRangeException>(() => Address(104).Owner(_context));
