@@ -79,7 +79,7 @@ namespace Briraria.Delo.Platform.Storage.Model
                     [DataMember]
                     [Key]
                     [Display(Name=@"RefFileEds_EdsData_name", Order = 5, ResourceType = typeof(Resources))]
-                    [StringLength(-1)]
+                    [StringLength(Int32.MaxValue)]
                     [Column("eds_data", TypeName="character varying")]
                     public String EdsData
                     {get; set;}
