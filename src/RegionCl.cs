@@ -108,7 +108,7 @@ namespace Briraria.Delo.Platform.Storage.Model
                     [DataMember]
                     [Key]
                     [Display(Name=@"RegionCl_FullPath_name", Order = 8, ResourceType = typeof(Resources))]
-                    [StringLength(-1)]
+                    [StringLength(Int32.MaxValue)]
                     [Column("full_path", TypeName="character varying")]
                     public String FullPath
                     {get; set;}
