@@ -49,7 +49,7 @@ namespace Briraria.Delo.Platform.Storage.Model
                     [DataMember]
                     [Key]
                     [Display(Name=@"ResolutionPrjCopy_CopyText_name", Order = 2, ResourceType = typeof(Resources))]
-                    [StringLength(-1)]
+                    [StringLength(Int32.MaxValue)]
                     [Column("copy_text", TypeName="character varying")]
                     public String CopyText
                     {get; set;}
