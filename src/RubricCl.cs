@@ -110,7 +110,7 @@ namespace Briraria.Delo.Platform.Storage.Model
                     [Key]
                     [Required(ErrorMessageResourceName="DataKeyIsRequired", ErrorMessageResourceType=typeof(Briraria.Platform.Properties.Resources))]
                     [Display(Name=@"RubricCl_Fullname_name", Order = 8, ResourceType = typeof(Resources))]
-                    [StringLength(-1)]
+                    [StringLength(Int32.MaxValue)]
                     [Column("fullname", TypeName="character varying")]
                     public String Fullname
                     {get; set;}
@@ -147,7 +147,7 @@ namespace Briraria.Delo.Platform.Storage.Model
                     [DataMember]
                     [Key]
                     [Display(Name=@"RubricCl_Code_name", Order = 12, ResourceType = typeof(Resources))]
-                    [StringLength(-1)]
+                    [StringLength(Int32.MaxValue)]
                     [Column("code", TypeName="character varying")]
                     public String Code
                     {get; set;}
