@@ -119,7 +119,7 @@ namespace Briraria.Delo.Platform.Storage.Model
                     [DataMember]
                     [Key]
                     [Display(Name=@"SecurityCl_Note_name", Order = 9, ResourceType = typeof(Resources))]
-                    [StringLength(-1)]
+                    [StringLength(Int32.MaxValue)]
                     [Column("note", TypeName="character varying")]
                     public String Note
                     {get; set;}
