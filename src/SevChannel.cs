@@ -92,7 +92,7 @@ namespace Briraria.Delo.Platform.Storage.Model
                     /// </summary>
                     [DataMember]
                     [Display(Name=@"SevChannel_Note_name", Order = 7, ResourceType = typeof(Resources))]
-                    [StringLength(-1)]
+                    [StringLength(Int32.MaxValue)]
                     [Column("note", TypeName="character varying")]
                     public String Note
                     {get; set;}
