@@ -54,7 +54,7 @@ namespace Briraria.Delo.Platform.Storage.Model
                     [DataMember]
                     [Key]
                     [Display(Name=@"SevCollision_ResolveType_name", Order = 4, ResourceType = typeof(Resources))]
-                    [StringLength(-1)]
+                    [StringLength(Int32.MaxValue)]
                     [Column("resolve_type", TypeName="character varying")]
                     public String ResolveType
                     {get; set;}
@@ -63,7 +63,7 @@ namespace Briraria.Delo.Platform.Storage.Model
                     [DataMember]
                     [Key]
                     [Display(Name=@"SevCollision_DefaultResolveType_name", Order = 5, ResourceType = typeof(Resources))]
-                    [StringLength(-1)]
+                    [StringLength(Int32.MaxValue)]
                     [Column("default_resolve_type", TypeName="character varying")]
                     public String DefaultResolveType
                     {get; set;}
@@ -72,7 +72,7 @@ namespace Briraria.Delo.Platform.Storage.Model
                     [DataMember]
                     [Key]
                     [Display(Name=@"SevCollision_AllowedResolveTypes_name", Order = 6, ResourceType = typeof(Resources))]
-                    [StringLength(-1)]
+                    [StringLength(Int32.MaxValue)]
                     [Column("allowed_resolve_types", TypeName="character varying")]
                     public String AllowedResolveTypes
                     {get; set;}
