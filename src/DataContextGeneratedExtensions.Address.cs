@@ -28,7 +28,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             var pksAsQueryable = context.AsQueryable(addressPkRecords);
             // Any() acts as a semi-join, so a region is returned at most once however many times
             // its key repeats in the batch. An empty batch gives an empty result.
-            return System.Linq.Queryable.Where(context.RegionCls, c => System.Linq.Queryable.Any(pksAsQueryable, k => c.IsnNode == k.Item1)) as System.Linq.IQueryable<Briraria.Delo.Platform.Storage.Model.IRegionCl>;
+            return System.Linq.Queryable.Where(context.RegionCls, c => System.Linq.Queryable.Any(pksAsQueryable, k => c.IsnNode == k.Item1));
         }
 
         public static System.Linq.IQueryable<Briraria.Delo.Platform.Storage.Model.IRegionCl> RegionCl_Queryable_Of(this IDataContext context, System.Collections.Generic.IEnumerable<Briraria.Delo.Platform.Storage.Model.IAddress> parents)
@@ -42,7 +42,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         public static System.Linq.IQueryable<Briraria.Delo.Platform.Storage.Model.IRefSend> RefSend_Queryable_By_IsnAddress(this IDataContext context, System.Collections.Generic.IEnumerable<KeyRecord<long>> addressPkRecords)
         {
             var pksAsQueryable = context.AsQueryable(addressPkRecords);
-            return System.Linq.Queryable.Where(context.RefSends, c => System.Linq.Queryable.Any(pksAsQueryable, k => c.IsnAddress == k.Item1)) as System.Linq.IQueryable<Briraria.Delo.Platform.Storage.Model.IRefSend>;
+            return System.Linq.Queryable.Where(context.RefSends, c => System.Linq.Queryable.Any(pksAsQueryable, k => c.IsnAddress == k.Item1));
         }
 
         public static System.Linq.IQueryable<Briraria.Delo.Platform.Storage.Model.IRefSend> RefSends_Queryable_Of(this IDataContext context, System.Collections.Generic.IEnumerable<Briraria.Delo.Platform.Storage.Model.IAddress> parents)
@@ -56,7 +56,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         public static System.Linq.IQueryable<Briraria.Delo.Platform.Storage.Model.IPrjRefSend> PrjRefSend_Queryable_By_IsnAddress(this IDataContext context, System.Collections.Generic.IEnumerable<KeyRecord<long>> addressPkRecords)
         {
             var pksAsQueryable = context.AsQueryable(addressPkRecords);
-            return System.Linq.Queryable.Where(context.PrjRefSends, c => System.Linq.Queryable.Any(pksAsQueryable, k => c.IsnAddress == k.Item1)) as System.Linq.IQueryable<Briraria.Delo.Platform.Storage.Model.IPrjRefSend>;
+            return System.Linq.Queryable.Where(context.PrjRefSends, c => System.Linq.Queryable.Any(pksAsQueryable, k => c.IsnAddress == k.Item1));
         }
 
         public static System.Linq.IQueryable<Briraria.Delo.Platform.Storage.Model.IPrjRefSend> PrjRefSends_Queryable_Of(this IDataContext context, System.Collections.Generic.IEnumerable<Briraria.Delo.Platform.Storage.Model.IAddress> parents)
@@ -70,7 +70,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         public static System.Linq.IQueryable<Briraria.Delo.Platform.Storage.Model.ISendPackage> SendPackage_Queryable_By_IsnAddress(this IDataContext context, System.Collections.Generic.IEnumerable<KeyRecord<long>> addressPkRecords)
         {
             var pksAsQueryable = context.AsQueryable(addressPkRecords);
-            return System.Linq.Queryable.Where(context.SendPackages, c => System.Linq.Queryable.Any(pksAsQueryable, k => c.IsnAddress == k.Item1)) as System.Linq.IQueryable<Briraria.Delo.Platform.Storage.Model.ISendPackage>;
+            return System.Linq.Queryable.Where(context.SendPackages, c => System.Linq.Queryable.Any(pksAsQueryable, k => c.IsnAddress == k.Item1));
         }
 
         public static System.Linq.IQueryable<Briraria.Delo.Platform.Storage.Model.ISendPackage> SendPackages_Queryable_Of(this IDataContext context, System.Collections.Generic.IEnumerable<Briraria.Delo.Platform.Storage.Model.IAddress> parents)

@@ -26,7 +26,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 				.AsQueryable(arCategoryPkRecords)
 				.SelectMany(
 					pk => context.ArCategories.Where(entity =>
-						(Int64?)pk.Item1 == entity.IsnNode),
+						pk.Item1 == entity.IsnNode),
 					(keyRecord, attached) => new JoinResult<KeyRecord<Int64>, IArCategory>
 					{
 						Left = keyRecord,
@@ -46,7 +46,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 			// The key column is nullable, so each key is cast to Int64? to compare. Rows with a
 			// null key never match.
 			return context.ArCls.Where(c =>
-				pksAsQueryable.Any(k => c.IsnLclassif == (Int64?)k.Item1));
+				pksAsQueryable.Any(k => c.IsnLclassif == k.Item1));
 		}
 		
 		public static IQueryable<IArClsControl> ArClsControl_Queryable_By_IsnControl(
@@ -56,7 +56,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 			var pksAsQueryable = context.AsQueryable(arClsControlPkRecords);
 			
 			return context.ArClsControls.Where(c =>
-				pksAsQueryable.Any(k => c.IsnControl == (Int64?)k.Item1));
+				pksAsQueryable.Any(k => c.IsnControl == k.Item1));
 		}
 		
 		public static IQueryable<IArClsField> ArClsField_Queryable_By_IsnField(
@@ -66,7 +66,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 			var pksAsQueryable = context.AsQueryable(arClsFieldPkRecords);
 			
 			return context.ArClsFields.Where(c =>
-				pksAsQueryable.Any(k => c.IsnField == (Int64?)k.Item1));
+				pksAsQueryable.Any(k => c.IsnField == k.Item1));
 		}
 		
 		public static IQueryable<IArCategory> ArCategory_Queryable_By_IsnArDescript(
@@ -76,7 +76,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 			var pksAsQueryable = context.AsQueryable(arDescriptPkRecords);
 			
 			return context.ArCategories.Where(c =>
-				pksAsQueryable.Any(k => c.IsnArDescript == (Int64?)k.Item1));
+				pksAsQueryable.Any(k => c.IsnArDescript == k.Item1));
 		}
 		
 		public static IQueryable<IArCategory> ArCategories_Queryable_Of(

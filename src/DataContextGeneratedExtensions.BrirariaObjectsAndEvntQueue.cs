@@ -34,7 +34,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         	var pksAsQueryable = context.AsQueryable(brirariaObjectPkRecords);
         
             return (from c in context.BrirariaObjects
-                where pksAsQueryable.Any(k => c.IsnBrirariaObjects!=null && k.Item1.Equals((Int64?)c.IsnBrirariaObjects))
+                where pksAsQueryable.Any(k => c.IsnBrirariaObjects!=null && k.Item1.Equals(c.IsnBrirariaObjects))
                 select c);
                 
         }
@@ -45,7 +45,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         	var pksAsQueryable = context.AsQueryable(brirariaTasksPkRecords);
         
             return (from c in context.BrirariaTasks
-                where pksAsQueryable.Any(k => c.IsnTask!=null && k.Item1.Equals((Int64?)c.IsnTask))
+                where pksAsQueryable.Any(k => c.IsnTask!=null && k.Item1.Equals(c.IsnTask))
                 select c);
                 
         }
@@ -56,7 +56,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         	var pksAsQueryable = context.AsQueryable(evntFeedPkRecords);
         
             return (from c in context.EvntFeeds
-                where pksAsQueryable.Any(k => c.IslEvent!=null && k.Item1.Equals((Int64?)c.IslEvent))
+                where pksAsQueryable.Any(k => c.IslEvent!=null && k.Item1.Equals(c.IslEvent))
                 select c);
                 
         }
@@ -67,7 +67,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         	var pksAsQueryable = context.AsQueryable(evntQueueItemPkRecords);
         
             return (from c in context.EvntQueueItems
-                where pksAsQueryable.Any(k => c.IslEvent!=null && k.Item1.Equals((Int64?)c.IslEvent))
+                where pksAsQueryable.Any(k => c.IslEvent!=null && k.Item1.Equals(c.IslEvent))
                 select c);
                 
         }
@@ -78,7 +78,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         	var pksAsQueryable = context.AsQueryable(evntSubscriptionPkRecords);
         
             return (from c in context.EvntSubscriptions
-                where pksAsQueryable.Any(k => c.IsnSubscription!=null && k.Item1.Equals((Int64?)c.IsnSubscription))
+                where pksAsQueryable.Any(k => c.IsnSubscription!=null && k.Item1.Equals(c.IsnSubscription))
                 select c);
                 
         }

@@ -26,7 +26,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             // whose IsnCalendar is null are never returned. Any() acts as a semi-join, so
             // duplicate keys in the input still yield each row once, and an empty input yields an
             // empty result.
-            return context.CalendarCls.Where(c => pksAsQueryable.Any(k => c.IsnCalendar == (long?)k.Item1));
+            return context.CalendarCls.Where(c => pksAsQueryable.Any(k => c.IsnCalendar == k.Item1));
         }
         #endregion
         #region Generated Queryable Extensions - Part 1
@@ -40,7 +40,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             // Both parts must match within the same key record k, so keys (1,2) and (3,4) do not
             // select a row with IsnOwner 1 and OwnerKind 4. A row with a null in either column
             // never matches.
-            return context.CbPrintInfos.Where(c => pksAsQueryable.Any(k => c.IsnOwner == (long?)k.Item1 && c.OwnerKind == (long?)k.Item2));
+            return context.CbPrintInfos.Where(c => pksAsQueryable.Any(k => c.IsnOwner == k.Item1 && c.OwnerKind == k.Item2));
         }
         #endregion
 
@@ -168,7 +168,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             // IsnObj and KindObj must match within the same key record. The string comparison of
             // KindObj runs in the database, so its collation decides case and trailing-space
             // handling. A row with null IsnObj or KindObj never matches.
-            return context.Checkins.Where(c => pksAsQueryable.Any(k => c.IsnObj == (long?)k.Item1 && c.KindObj == k.Item2));
+            return context.Checkins.Where(c => pksAsQueryable.Any(k => c.IsnObj == k.Item1 && c.KindObj == k.Item2));
         }
         #endregion
 

@@ -65,7 +65,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             var pksAsQueryable = context.AsQueryable(contactPkRecords);
             // The owner-kind filter keeps only list entries owned by a contact; RefIsn alone can
             // match rows of other owner kinds with the same key value.
-            return context.ListItems.Where(c => pksAsQueryable.Any(k => c.RefIsn == k.Item1) && c.KindObj == (long)630);
+            return context.ListItems.Where(c => pksAsQueryable.Any(k => c.RefIsn == k.Item1) && c.KindObj == 630);
         }
 
         public static IQueryable<IListItems> ListItems_Queryable_Of(this IDataContext context, IEnumerable<IContact> parents)
@@ -79,7 +79,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             var pksAsQueryable = context.AsQueryable(contactPkRecords);
             // As with list entries, OwnerKind narrows print settings to contact-owned rows, so a
             // key shared by another owner kind is not returned.
-            return context.CbPrintInfos.Where(c => pksAsQueryable.Any(k => c.IsnOwner == k.Item1) && c.OwnerKind == (long)630);
+            return context.CbPrintInfos.Where(c => pksAsQueryable.Any(k => c.IsnOwner == k.Item1) && c.OwnerKind == 630);
         }
 
         public static IQueryable<ICbPrintInfo> CbPrintInfos_Queryable_Of(this IDataContext context, IEnumerable<IContact> parents)

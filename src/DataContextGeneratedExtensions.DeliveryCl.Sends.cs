@@ -21,7 +21,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             var pksAsQueryable = context.AsQueryable(deliveryClPkRecords);
             // The key is cast to long? so it compares with the nullable IsnDelivery column; rows
             // with a null IsnDelivery never match.
-            return context.RefSends.Where(c => pksAsQueryable.Any(k => c.IsnDelivery == (long?)k.Item1));
+            return context.RefSends.Where(c => pksAsQueryable.Any(k => c.IsnDelivery == k.Item1));
         }
         public static IQueryable<IRefSend> RefSends_Queryable_Of(this IDataContext context, IEnumerable<IDeliveryCl> parents)
         {
@@ -35,7 +35,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         public static IQueryable<IPrjRefSend> PrjRefSend_Queryable_By_IsnDelivery(this IDataContext context, IEnumerable<KeyRecord<long>> deliveryClPkRecords)
         {
             var pksAsQueryable = context.AsQueryable(deliveryClPkRecords);
-            return context.PrjRefSends.Where(c => pksAsQueryable.Any(k => c.IsnDelivery == (long?)k.Item1));
+            return context.PrjRefSends.Where(c => pksAsQueryable.Any(k => c.IsnDelivery == k.Item1));
         }
         /// <summary>
         /// Same key extraction as for outgoing dispatches, applied to draft dispatch entries.
@@ -49,7 +49,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         public static IQueryable<IReestrNew> ReestrNew_Queryable_By_IsnDelivery(this IDataContext context, IEnumerable<KeyRecord<long>> deliveryClPkRecords)
         {
             var pksAsQueryable = context.AsQueryable(deliveryClPkRecords);
-            return context.ReestrNews.Where(c => pksAsQueryable.Any(k => c.IsnDelivery == (long?)k.Item1));
+            return context.ReestrNews.Where(c => pksAsQueryable.Any(k => c.IsnDelivery == k.Item1));
         }
         /// <summary>
         /// Same key extraction, applied to dispatch registers.
@@ -70,7 +70,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             var pks = context.AsQueryable(deliveryClPkRecords);
 
             return pks.SelectMany(keyRecord => context.DeliveryCls, (keyRecord, attached) => new { keyRecord, attached })
-                .Where(joinResult => joinResult.keyRecord.Item1 == (long?)joinResult.attached.IsnLclassif)
+                .Where(joinResult => joinResult.keyRecord.Item1 == joinResult.attached.IsnLclassif)
                 .SelectMany(joinResult => context.SevAssociations, (joinResult, attached) => new { joinResult, attached })
                 .Where(@t => @t.attached.ObjectId == "ISN#" + @t.joinResult.attached.IsnLclassif &&
                              @t.attached.ObjectName == "DELIVERY_CL")
@@ -82,7 +82,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         public static IQueryable<IDeloBlob> DeloBlob_Queryable_By_IsnBlob(this IDataContext context, IEnumerable<KeyRecord<long>> deloBlobPkRecords)
         {
             var pksAsQueryable = context.AsQueryable(deloBlobPkRecords);
-            return context.DeloBlobs.Where(c => pksAsQueryable.Any(k => c.IsnBlob == (long?)k.Item1));
+            return context.DeloBlobs.Where(c => pksAsQueryable.Any(k => c.IsnBlob == k.Item1));
         }
     }
 }

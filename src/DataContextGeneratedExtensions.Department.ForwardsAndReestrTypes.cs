@@ -81,7 +81,7 @@ public static partial class DataContextGeneratedExtensions
         var pksAsQueryable = context.AsQueryable(departmentPkRecords); 
         // Only rows whose OwnerKind equals 104 are returned, so print settings with another owner
         // kind never match even when IsnOwner equals a department's IsnNode.
-        return context.CbPrintInfos.Where(c => pksAsQueryable.Any(k => c.IsnOwner == k.Item1) && c.OwnerKind == (long?)(long)104); 
+        return context.CbPrintInfos.Where(c => pksAsQueryable.Any(k => c.IsnOwner == k.Item1) && c.OwnerKind == 104); 
     }
     
     public static IQueryable<ICbPrintInfo> CbPrintInfos_Queryable_Of(this IDataContext context, IEnumerable<IDepartment> parents)

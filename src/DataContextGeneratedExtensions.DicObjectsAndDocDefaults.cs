@@ -25,7 +25,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 			var pksAsQueryable = context.AsQueryable(dgFileConstraintPkRecords);
 			// Item2 is cast to long? to match the nullable column. Under SQL comparison, a row
 			// whose IsnDocgroup is null matches no key.
-			return context.DgFileConstraints.Where(c => pksAsQueryable.Any(k => ((c.Category == k.Item1) && (c.IsnDocgroup == (long?)k.Item2))));
+			return context.DgFileConstraints.Where(c => pksAsQueryable.Any(k => ((c.Category == k.Item1) && (c.IsnDocgroup == k.Item2))));
 		}
 		
 		public static IQueryable<IDocgroupCl> DocgroupCl_Queryable_Of(this IDataContext context, TypeInReadyMadeLookupParents parents)
@@ -54,7 +54,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 			var pksAsQueryable = context.AsQueryable(dicObjBufPkRecords);
 			// A row matches only when both BufName and ObjKind equal the same key record, not
 			// values drawn from different records.
-			return context.DicObjBufs.Where(c => pksAsQueryable.Any(k => ((c.BufName == k.Item1) && (c.ObjKind == (long?)k.Item2))));
+			return context.DicObjBufs.Where(c => pksAsQueryable.Any(k => ((c.BufName == k.Item1) && (c.ObjKind == k.Item2))));
 		}
 	}
 	
@@ -65,7 +65,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 			var pksAsQueryable = context.AsQueryable(dicObjectPkRecords);
 			// Duplicate keys in the input do not repeat rows, because Any only tests whether some
 			// key matches.
-			return context.DicObjects.Where(c => pksAsQueryable.Any(k => (c.ObjKind == (long?)k.Item1)));
+			return context.DicObjects.Where(c => pksAsQueryable.Any(k => (c.ObjKind == k.Item1)));
 		}
 	}
 	
@@ -85,7 +85,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 			var pksAsQueryable = context.AsQueryable(docDefaultValuePkRecords);
 			// The pair must match within a single record: DefaultId "A" with group 5 does not
 			// match a key of ("A", 6).
-			return context.DocDefaultValues.Where(c => pksAsQueryable.Any(k => ((c.DefaultId == k.Item1) && (c.IsnDocgroup == (long?)k.Item2))));
+			return context.DocDefaultValues.Where(c => pksAsQueryable.Any(k => ((c.DefaultId == k.Item1) && (c.IsnDocgroup == k.Item2))));
 		}
 		
 		public static IQueryable<IDocgroupCl> Docgroup_Queryable_Of(this IDataContext context, TypeInReadyMadeLookupParents2 parents)

@@ -72,7 +72,7 @@ namespace Briraria.Delo.Platform.Storage.Model {
 			var pksAsQueryable = context.AsQueryable(docRcPkRecords);
 			// Only inventory rows whose KindDoc is 3 match; rows linked to the same IsnDocRc under
 			// any other kind are left out, so callers never get every inventory of a document.
-			return context.Inventories.Where(p => pksAsQueryable.Any(k => p.IsnDocRc == k.Item1) && p.KindDoc == ((long)3));
+			return context.Inventories.Where(p => pksAsQueryable.Any(k => p.IsnDocRc == k.Item1) && p.KindDoc == 3);
 		}
 		public static IQueryable<IInventory> Inventories_Queryable_Of(this IDataContext context, IEnumerable<IDocRc> parents) {
 			var pks = from entity in parents where entity.IsnDoc.HasValue select new TvpOperations.KeyRecord<long>(entity.IsnDoc.Value);

@@ -28,7 +28,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 			// Only rows whose RefFileType is 1 are returned, so files of other types attached to
 			// the same document are left out.
 			var resultQueryable = context.RefFiles
-				.Where(c => pksAsQueryable.Any(k => c.IsnObject == (Int64?)k.Item1) 
+				.Where(c => pksAsQueryable.Any(k => c.IsnObject == k.Item1) 
 								&& c.RefFileType == 1);
 
 			return resultQueryable;
@@ -51,10 +51,10 @@ namespace Briraria.Delo.Platform.Storage.Model
 			// Only subscriptions whose KindDoc is 1, 2 or 3 match; a null KindDoc or any other
 			// kind is excluded even when IsnDoc matches.
 			var resultQueryable = context.SevSubscribes
-				.Where(c => pksAsQueryable.Any(k => c.IsnDoc == (Int64?)k.Item1) 
-								&& (c.KindDoc == (Int64?)1 
-								|| c.KindDoc == (Int64?)2 
-								|| c.KindDoc == (Int64?)3));
+				.Where(c => pksAsQueryable.Any(k => c.IsnDoc == k.Item1) 
+								&& (c.KindDoc == 1
+								|| c.KindDoc == 2
+								|| c.KindDoc == 3));
 
 			return resultQueryable;
 		}
@@ -72,10 +72,10 @@ namespace Briraria.Delo.Platform.Storage.Model
 			// Reports use the same KindDoc filter of 1, 2 or 3 as subscriptions, so changes to one
 			// usually belong in both.
 			var resultQueryable = context.SevReports
-				.Where(c => pksAsQueryable.Any(k => c.IsnDoc == (Int64?)k.Item1) 
-								&& (c.KindDoc == (Int64?)1 
-								|| c.KindDoc == (Int64?)2 
-								|| c.KindDoc == (Int64?)3));
+				.Where(c => pksAsQueryable.Any(k => c.IsnDoc == k.Item1) 
+								&& (c.KindDoc == 1
+								|| c.KindDoc == 2
+								|| c.KindDoc == 3));
 
 			return resultQueryable;
 		}
@@ -111,7 +111,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 			// Every exclusion row for a matched document is returned, with no filter on kind or
 			// type.
 			var resultQueryable = context.DocOrganizExcludes
-				.Where(c => pksAsQueryable.Any(k => c.IsnDoc == (Int64?)k.Item1));
+				.Where(c => pksAsQueryable.Any(k => c.IsnDoc == k.Item1));
 
 			return resultQueryable;
 		}

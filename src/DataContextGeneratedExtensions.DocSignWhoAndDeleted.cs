@@ -25,7 +25,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         public static IQueryable<IDocDeleted> DocDeleted_Queryable_By_IsnDoc(this IDataContext context, IEnumerable<KeyRecord<Int64>> docDeletedPkRecords)
         {
             var pksAsQueryable = context.AsQueryable(docDeletedPkRecords);
-            return context.DocsDeleted.Where(c => pksAsQueryable.Select<KeyRecord<Int64>, System.Nullable<Int64>>(k => (System.Nullable<Int64>)(k.Item1)).Contains(c.IsnDoc));
+            return context.DocsDeleted.Where(c => pksAsQueryable.Select<KeyRecord<Int64>, System.Nullable<Int64>>(k => k.Item1).Contains(c.IsnDoc));
         }
 
 
@@ -48,7 +48,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         public static IQueryable<IDocSign> DocSign_Queryable_By_IsnDocSign(this IDataContext context, IEnumerable<KeyRecord<Int64>> docSignPkRecords)
         {
             var pksAsQueryable = context.AsQueryable(docSignPkRecords);
-            return context.DocSigns.Where(c => pksAsQueryable.Select<KeyRecord<Int64>, Int64?>(k => (System.Int64?)(k.Item1)).Contains(c.IsnDocSign));
+            return context.DocSigns.Where(c => pksAsQueryable.Select<KeyRecord<Int64>, Int64?>(k => k.Item1).Contains(c.IsnDocSign));
         }
 
 
@@ -85,7 +85,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         public static IQueryable<IDocWho> DocWho_Queryable_By_IsnDocWho(this IDataContext context, IEnumerable<KeyRecord<Int64>> docWhoPkRecords)
         {
             var pksAsQueryable = context.AsQueryable(docWhoPkRecords);
-            return context.DocWhos.Where(c => pksAsQueryable.Select<KeyRecord<Int64>, Int64?>(k => (System.Int64?)(k.Item1)).Contains(c.IsnDocWho));
+            return context.DocWhos.Where(c => pksAsQueryable.Select<KeyRecord<Int64>, Int64?>(k => k.Item1).Contains(c.IsnDocWho));
         }
 
 

@@ -29,7 +29,7 @@ public static partial class DataContextGeneratedExtensions
 	public static IQueryable<IListItems> ListItems_Queryable_By_DocgroupClIsnNode(this IDataContext context, IEnumerable<KeyRecord<long>> docgroupClPkRecords)
 	{
 		var pksAsQueryable = context.AsQueryable(docgroupClPkRecords);
-		return context.ListItems.Where(c => pksAsQueryable.Any(k => c.RefIsn == k.Item1) && c.KindObj == (long?)((int)(105)));
+		return context.ListItems.Where(c => pksAsQueryable.Any(k => c.RefIsn == k.Item1) && c.KindObj == 105);
 	}
 
 	public static IQueryable<IListItems> ListItems_Queryable_Of(this IDataContext context, IEnumerable<IDocgroupCl> parents) =>  ListItems_Queryable_By_DocgroupClIsnNode(context, parents.Where(entity => entity.IsnNode.HasValue).Select(entity => new KeyRecord<long>(entity.IsnNode.Value)));

@@ -23,7 +23,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 			// Keys with no FileTypeCl row drop out here, so they add no associations.
 			var fileTypeClPksToRight = fileTypeClPksAsQueryable
 				.SelectMany(
-					keyRecord => context.FileTypeCls.Where(entity => (long?)keyRecord.Item1 == entity.IsnLclassif),
+					keyRecord => context.FileTypeCls.Where(entity => keyRecord.Item1 == entity.IsnLclassif),
 					(keyRecord, attached) => new JoinResult<KeyRecord<long>, IFileTypeCl>
 					{
 						Left = keyRecord,
@@ -48,7 +48,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 			IQueryable<IAddressVidCl> result = context.AddressVidCls;
 			// The Any keeps each AddressVidCl row at most once, however many input keys match it.
 			// An empty key set returns no rows.
-			result = result.Where(c => pksAsQueryable.Any(k => c.IsnLclassif == (long?)k.Item1));
+			result = result.Where(c => pksAsQueryable.Any(k => c.IsnLclassif == k.Item1));
 			return result;
 		}
 
@@ -58,7 +58,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 		{
 			var pksAsQueryable = context.AsQueryable(docvidClPkRecords);
 			IQueryable<IDocgroupCl> result = context.DocgroupCls;
-			result = result.Where(c => pksAsQueryable.Any(k => c.IsnDocvid == (long?)k.Item1));
+			result = result.Where(c => pksAsQueryable.Any(k => c.IsnDocvid == k.Item1));
 			return result;
 		}
 
@@ -80,7 +80,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 		{
 			var pksAsQueryable = context.AsQueryable(docvidClPkRecords);
 			IQueryable<IDocRc> result = context.DocRcs;
-			result = result.Where(c => pksAsQueryable.Any(k => c.IsnDocvid == (long?)k.Item1));
+			result = result.Where(c => pksAsQueryable.Any(k => c.IsnDocvid == k.Item1));
 			return result;
 		}
 
@@ -102,7 +102,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 		{
 			var pksAsQueryable = context.AsQueryable(docvidClPkRecords);
 			IQueryable<IPrjRc> result = context.PrjRcs;
-			result = result.Where(c => pksAsQueryable.Any(k => c.IsnDocvid == (long?)k.Item1));
+			result = result.Where(c => pksAsQueryable.Any(k => c.IsnDocvid == k.Item1));
 			return result;
 		}
 

@@ -22,7 +22,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         {
             // The keys are turned into a queryable so that the key match can be composed into the
             // same database query.
-            var pksAsQueryable = ((IDbContext)context).AsQueryable(dosRubricPkRecords);
+            var pksAsQueryable = context.AsQueryable(dosRubricPkRecords);
             return context.DosRubrics
             .Where(c => pksAsQueryable.Any(k => c.IsnDosRubric == k.Item1));
         }
@@ -71,7 +71,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         /// </summary>
         public static IQueryable<IDosAcl> DosAcl_Queryable_By_IsnDosAcl(this IDataContext context, IEnumerable<KeyRecord<long>> dosAclPkRecords)
         {
-            var pksAsQueryable = ((IDbContext)context).AsQueryable(dosAclPkRecords);
+            var pksAsQueryable = context.AsQueryable(dosAclPkRecords);
             return context.DosAcls
             .Where(c => pksAsQueryable.Any(k => c.IsnDosAcl == k.Item1));
         }
@@ -115,7 +115,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         /// </summary>
         public static IQueryable<IDosFolderItem> DosFolderItem_Queryable_By_IsnDosAcl(this IDataContext context, IEnumerable<KeyRecord<long>> dosAclPkRecords)
         {
-            var pksAsQueryable = ((IDbContext)context).AsQueryable(dosAclPkRecords);
+            var pksAsQueryable = context.AsQueryable(dosAclPkRecords);
             return context.DosFolderItems
             .Where(c => pksAsQueryable.Any(k => c.IsnDosAcl == k.Item1));
         }
@@ -135,7 +135,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         /// </summary>
         public static IQueryable<IDosFolderItem> DosFolderItem_Queryable_By_IsnFolderItem(this IDataContext context, IEnumerable<KeyRecord<long>> dosFolderItemPkRecords)
         {
-            var pksAsQueryable = ((IDbContext)context).AsQueryable(dosFolderItemPkRecords);
+            var pksAsQueryable = context.AsQueryable(dosFolderItemPkRecords);
             return context.DosFolderItems
             .Where(c => pksAsQueryable.Any(k => c.IsnFolderItem == k.Item1));
         }
@@ -152,7 +152,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 
         public static IQueryable<IFolder> Folder_Queryable_By_IsnFolder(this IDataContext context, IEnumerable<KeyRecord<long>> folderPkRecords)
         {
-            var pksAsQueryable = ((IDbContext)context).AsQueryable(folderPkRecords);
+            var pksAsQueryable = context.AsQueryable(folderPkRecords);
             return context.Folders
             .Where(c => pksAsQueryable.Any(k => c.IsnFolder == k.Item1));
         }

@@ -93,7 +93,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         /// <returns>Запрос <see cref="ISevAssociation"/>.</returns>
         public static IQueryable<ISevAssociation> SevAssociation_Queryable_By_EdsCategoryClIsnLclassif(this IDataContext context, IEnumerable<KeyRecord<long>> edsCategoryClPkRecords)
             => context.AsQueryable(edsCategoryClPkRecords)
-                      .SelectMany(pk => context.EdsCategoryCls.Where(entity => (long?)pk.Item1 == entity.IsnLclassif))
+                      .SelectMany(pk => context.EdsCategoryCls.Where(entity => pk.Item1 == entity.IsnLclassif))
                       .SelectMany(attached => context.SevAssociations.Where(a => a.ObjectId == "ISN#" + attached.IsnLclassif && a.ObjectName == "EDS_CATEGORY_CL"));
     }
 }

@@ -23,7 +23,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 			// that matches several rows repeats its associations once per match.
 			return docvidClPkRecordsAsQueryable
 				.SelectMany(
-					pk => context.DocvidCls.Where(entity => (long?)pk.Item1 == entity.IsnLclassif),
+					pk => context.DocvidCls.Where(entity => pk.Item1 == entity.IsnLclassif),
 					(keyRecord, attached) => new JoinResult<Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations.KeyRecord<long>, IDocvidCl> { Left = keyRecord, Right = attached })
 				.SelectMany(
 					joinResult => context.SevAssociations.Where(a => (a.ObjectId == ("ISN#" + joinResult.Right.IsnLclassif)) && (a.ObjectName == "DOCVID_CL")));
@@ -39,7 +39,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 			return
 				context
 					.DgFileCategory
-					.Where(c => pksAsQueryable.Any(k => c.IsnFileCategory == (long?)k.Item1));
+					.Where(c => pksAsQueryable.Any(k => c.IsnFileCategory == k.Item1));
 		}
 
 		public static IQueryable<IDgFileCategory> DgFileCategories_Queryable_Of(this IDataContext context, IEnumerable<IFileCategoryCl> parents)
@@ -58,7 +58,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 			return
 				context
 					.RefFiles
-					.Where(c => pksAsQueryable.Any(k => c.IsnFileCategory == (long?)k.Item1));
+					.Where(c => pksAsQueryable.Any(k => c.IsnFileCategory == k.Item1));
 		}
 
 		public static IQueryable<IRefFile> RefFiles_Queryable_Of(this IDataContext context, IEnumerable<IFileCategoryCl> parents)
@@ -73,7 +73,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 			var fileCategoryClPkRecordsAsQueryable = Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations.Extensions.TvpOperationsDbContextExtensions.AsQueryable<Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations.KeyRecord<long>>(context, fileCategoryClPkRecords, null);
 			return fileCategoryClPkRecordsAsQueryable
 				.SelectMany(
-					pk => context.FileCategoryCls.Where(entity => (long?)pk.Item1 == entity.IsnLclassif),
+					pk => context.FileCategoryCls.Where(entity => pk.Item1 == entity.IsnLclassif),
 					(keyRecord, attached) => new JoinResult<Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations.KeyRecord<long>, IFileCategoryCl> { Left = keyRecord, Right = attached })
 				.SelectMany(
 					joinResult => context.SevAssociations.Where(a => (a.ObjectId == ("ISN#" + joinResult.Right.IsnLclassif)) && (a.ObjectName == "FILE_CATEGORY_CL")));

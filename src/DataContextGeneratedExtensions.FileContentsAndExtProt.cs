@@ -39,7 +39,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             var pksAsQueryable = context.AsQueryable(extProtPkRecords);
             
             return context.ExtProts.Where(c => 
-                pksAsQueryable.Any(k => c.IsnExtProt == (Nullable<long>)(k.Item1))
+                pksAsQueryable.Any(k => c.IsnExtProt == k.Item1)
             );
         }
         public static IQueryable<IExtProtOperTypes> ExtProtOperTypes_Queryable_By_IsnOperType(this IDataContext context, IEnumerable<Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations.KeyRecord<long>> extProtOperTypesPkRecords)
@@ -47,7 +47,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             var pksAsQueryable = context.AsQueryable(extProtOperTypesPkRecords);
             
             return context.ExtProtOperTypes.Where(c => 
-                pksAsQueryable.Any(k => c.IsnOperType == (Nullable<long>)(k.Item1))
+                pksAsQueryable.Any(k => c.IsnOperType == k.Item1)
             );
         }
         public static IQueryable<IFileContents> FileContents_Queryable_By_IsnRefFileAndOrderNumber(this IDataContext context, IEnumerable<Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations.KeyRecord<long, long>> fileContentsPkRecords)
@@ -55,7 +55,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             var pksAsQueryable = context.AsQueryable(fileContentsPkRecords);
             
             return context.FileContents.Where(c => 
-                pksAsQueryable.Any(k => c.IsnRefFile == (Nullable<long>)(k.Item1) && c.OrderNumber == (Nullable<long>)(k.Item2))
+                pksAsQueryable.Any(k => c.IsnRefFile == k.Item1 && c.OrderNumber == k.Item2)
             );
         }
         public static IQueryable<IFileContents2> FileContents2_Queryable_By_IsnRefFile(this IDataContext context, IEnumerable<Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations.KeyRecord<long>> fileContents2PkRecords)
@@ -63,7 +63,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             var pksAsQueryable = context.AsQueryable(fileContents2PkRecords);
             
             return context.FileContents2s.Where(c => 
-                pksAsQueryable.Any(k => c.IsnRefFile == (Nullable<long>)(k.Item1))
+                pksAsQueryable.Any(k => c.IsnRefFile == k.Item1)
             );
         }
         public static IQueryable<IRefFile> RefFile_Queryable_By_IsnRefFile(this IDataContext context, IEnumerable<Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations.KeyRecord<long>> refFilePkRecords)
@@ -71,7 +71,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             var pksAsQueryable = context.AsQueryable(refFilePkRecords);
             
             return context.RefFiles.Where(c => 
-                pksAsQueryable.Any(k => c.IsnRefFile == (Nullable<long>)(k.Item1))
+                pksAsQueryable.Any(k => c.IsnRefFile == k.Item1)
             );
         }
         /// <summary>
@@ -90,7 +90,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             var pksAsQueryable = context.AsQueryable(fileContents2ContentsPkRecords);
             
             return context.FileContents2Contents.Where(c => 
-                pksAsQueryable.Any(k => c.IsnRefFile == (Nullable<long>)(k.Item1))
+                pksAsQueryable.Any(k => c.IsnRefFile == k.Item1)
             );
         }
         public static IQueryable<IFileContents2> FileContents2_Queryable_Of(this IDataContext context, IEnumerable<IFileContents2Contents> parents)

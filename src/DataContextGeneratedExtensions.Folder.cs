@@ -63,7 +63,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 
            // The key is cast to long? because it is compared with IsnFolder here. A row whose
            // IsnFolder is null never matches.
-           return context.DosFolderItems.Where(entity => pksAsQueryable.Any(keyRecord => entity.IsnFolder == (long?)keyRecord.Item1));
+           return context.DosFolderItems.Where(entity => pksAsQueryable.Any(keyRecord => entity.IsnFolder == keyRecord.Item1));
         }
 
 
@@ -83,7 +83,7 @@ namespace Briraria.Delo.Platform.Storage.Model
            var pksAsQueryable = context.AsQueryable(formatClPkRecords);
 
            // A FormatCl row whose IsnLclassif is null never matches, since it cannot equal a key.
-           return context.FormatCls.Where(entity => pksAsQueryable.Any(keyRecord => entity.IsnLclassif == (long?)keyRecord.Item1));
+           return context.FormatCls.Where(entity => pksAsQueryable.Any(keyRecord => entity.IsnLclassif == keyRecord.Item1));
         }
 
 
@@ -95,7 +95,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             // 42 matches ObjectId "ISN#42". A key with no matching FormatCl row yields nothing,
             // and duplicate keys repeat the associations.
             var query = context.AsQueryable(formatClPkRecords)
-               .SelectMany(pk => context.FormatCls.Where(entity => (long?)pk.Item1 == entity.IsnLclassif),
+               .SelectMany(pk => context.FormatCls.Where(entity => pk.Item1 == entity.IsnLclassif),
                    (keyRecord, attached) => new JoinResult<KeyRecord<long>, IFormatCl>
                    {
                        Left = keyRecord,

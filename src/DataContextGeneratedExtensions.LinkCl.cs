@@ -84,7 +84,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             var pksAsQueryable = @this.AsQueryable(linkClPkRecords);
 
             return pksAsQueryable
-                .SelectMany(pk => @this.LinkCls.Where(entity => (Int64?)pk.Item1 == entity.IsnLclassif), (keyRecord, attached) =>
+                .SelectMany(pk => @this.LinkCls.Where(entity => pk.Item1 == entity.IsnLclassif), (keyRecord, attached) =>
                     new JoinResult<KeyRecord<Int64>, ILinkCl>
                     {
                         Left = keyRecord,

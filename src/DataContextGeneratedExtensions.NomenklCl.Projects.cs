@@ -34,7 +34,7 @@ public static partial class DataContextGeneratedExtensions
 		// The key is cast to long? so it can be compared with the nullable column. Rows whose
 		// IsnNomenc is null never match.
 		return from c in context.Journals
-			   where pksAsQueryable.Any(k => c.IsnNomenc == (long?)k.Item1)
+			   where pksAsQueryable.Any(k => c.IsnNomenc == k.Item1)
 			   select c;
 	}
 	public static IQueryable<IJournal> Journals_Queryable_Of(
@@ -60,7 +60,7 @@ public static partial class DataContextGeneratedExtensions
 
 		return pksAsQueryable
 			   .SelectMany(
-				   pk => context.NomenklCls.Where(entity => (long?)pk.Item1 == entity.IsnLclassif),
+				   pk => context.NomenklCls.Where(entity => pk.Item1 == entity.IsnLclassif),
 				   (keyRecord, attached) => new JoinResult<KeyRecord<long>, INomenklCl> { Left = keyRecord, Right = attached })
 			   .SelectMany(joinResult => context.SevAssociations.Where(a => a.ObjectId == "ISN#" + joinResult.Right.IsnLclassif && a.ObjectName == "NOMENKL_CL"));
 	}
@@ -78,7 +78,7 @@ public static partial class DataContextGeneratedExtensions
 
 		return pksAsQueryable
 			   .SelectMany(
-				   pk => context.NomenklCls.Where(entity => (long?)pk.Item1 == entity.IsnLclassif),
+				   pk => context.NomenklCls.Where(entity => pk.Item1 == entity.IsnLclassif),
 				   (keyRecord, attached) => new JoinResult<KeyRecord<long>, INomenklCl> { Left = keyRecord, Right = attached })
 			   .SelectMany(joinResult => context.UserCls.Join(
 				   context.UserCards.Where(card => card.Due == joinResult.Right.Due && EF.Functions.Like(card.Funclist, "_______1%")),

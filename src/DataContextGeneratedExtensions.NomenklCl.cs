@@ -18,7 +18,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             IQueryable<IUserLists> entitiesQueryable = context.UserLists;
             // The cast to Int64? lets the non-nullable key be compared with the nullable column;
             // rows whose IsnList is null never equal a key and are never returned.
-            return entitiesQueryable.Where(e => pksAsQueryable.Any(k => e.IsnList == (Int64?)k.Item1));
+            return entitiesQueryable.Where(e => pksAsQueryable.Any(k => e.IsnList == k.Item1));
         }
 
         public static IQueryable<IUserLists> UserLists_Queryable_Of(this IDataContext context, IEnumerable<IListItems> parents)
@@ -35,7 +35,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             IQueryable<INewRecordCabinet> entitiesQueryable = context.NewRecordCabinets;
             // Both parts of the composite key must match the same key record; matching each column
             // against separate key lists would also return cross combinations.
-            return entitiesQueryable.Where(e => pksAsQueryable.Any(k => e.IsnCabinet == (Int64?)k.Item1 && e.IsnUser == (Int64?)k.Item2));
+            return entitiesQueryable.Where(e => pksAsQueryable.Any(k => e.IsnCabinet == k.Item1 && e.IsnUser == k.Item2));
         }
 
         public static IQueryable<ICabinet> Cabinet_Queryable_Of(this IDataContext context, IEnumerable<INewRecordCabinet> parents)
@@ -53,7 +53,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         {
             IQueryable<KeyRecord<long>> pksAsQueryable = context.AsQueryable(inventoryPkRecords);
             IQueryable<IInventory> entitiesQueryable = context.Inventories;
-            return entitiesQueryable.Where(e => pksAsQueryable.Any(k => e.IsnInventory == (Int64?)k.Item1));
+            return entitiesQueryable.Where(e => pksAsQueryable.Any(k => e.IsnInventory == k.Item1));
         }
 
         public static IQueryable<IInventory> Inventory_Queryable_Of(this IDataContext context, IEnumerable<INomenklCl> parents)
@@ -92,7 +92,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         {
             IQueryable<KeyRecord<long>> pksAsQueryable = context.AsQueryable(nomenklClPkRecords);
             IQueryable<IDocRc> entitiesQueryable = context.DocRcs;
-            return entitiesQueryable.Where(e => pksAsQueryable.Any(k => e.IsnNomenc == (Int64?)k.Item1));
+            return entitiesQueryable.Where(e => pksAsQueryable.Any(k => e.IsnNomenc == k.Item1));
         }
 
         public static IQueryable<IDocRc> DocRcs_Queryable_Of(this IDataContext context, IEnumerable<INomenklCl> parents)
@@ -106,7 +106,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         {
             IQueryable<KeyRecord<long>> pksAsQueryable = context.AsQueryable(nomenklClPkRecords);
             IQueryable<IPrjRc> entitiesQueryable = context.PrjRcs;
-            return entitiesQueryable.Where(e => pksAsQueryable.Any(k => e.IsnNomenkl == (Int64?)k.Item1));
+            return entitiesQueryable.Where(e => pksAsQueryable.Any(k => e.IsnNomenkl == k.Item1));
         }
 
     }

@@ -23,7 +23,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             // one translated query.
             var query = context.NotifyCls
                 .Where(c =>  pksAsQueryable.Any(k =>
-                        c.IsnLclassif == (System.Nullable<long>) k.Item1));
+                        c.IsnLclassif == k.Item1));
             return query;
         }
 
@@ -34,7 +34,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             // Joins the keys to existing NotifyCl rows first, so keys with no classifier yield no
             // associations. Duplicate keys repeat the associations once per copy.
             var attachables = notifyClAsQueryable.SelectMany(pk => context.NotifyCls.Where(entity => 
-                        pk.Item1 == (System.Nullable<long>) entity.IsnLclassif), (keyRecord, attached) => new JoinResult<KeyRecord<long>, INotifyCl>
+                        pk.Item1 == entity.IsnLclassif), (keyRecord, attached) => new JoinResult<KeyRecord<long>, INotifyCl>
             {
                 Left = keyRecord,
                 Right = attached
@@ -54,7 +54,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             var pksAsQueryable = context.AsQueryable(ntfyEventPkRecords);
             var query = context.NtfyEvents
                 .Where(c =>  pksAsQueryable.Any(k =>
-                        c.IsnEvent == (System.Nullable<long>) k.Item1));
+                        c.IsnEvent == k.Item1));
             return query;
         }
 
@@ -85,7 +85,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             var pksAsQueryable = context.AsQueryable(ntfySubscriptionPkRecords);
             var query = context.NtfySubscriptions
                 .Where(c =>  pksAsQueryable.Any(k =>
-                        c.IsnSubscription == (System.Nullable<long>) k.Item1));
+                        c.IsnSubscription == k.Item1));
             return query;
         }
 

@@ -105,7 +105,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 			// The key list is turned into a server-side queryable, so the filter below becomes a
 			// join or semi-join against that table-valued list instead of one SQL parameter per
 			// key; a batch of thousands of organizations stays a single query.
-			var pksAsQueryable = ((IDbContext)context).AsQueryable(organizClPkRecords, null);
+			var pksAsQueryable = context.AsQueryable(organizClPkRecords, null);
 			// KindOwner == 106 keeps only addresses owned by organizations; the address table also
 			// holds rows of other owner kinds whose IsnOwner values can coincide with an
 			// organization key, so dropping this test would mix them in.
@@ -141,7 +141,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 		{
 			// Same table-valued list pattern as the address lookup, but bank details carry a
 			// direct organization key, so no owner-kind test is needed.
-			var pksAsQueryable = ((IDbContext)context).AsQueryable(organizClPkRecords, null);
+			var pksAsQueryable = context.AsQueryable(organizClPkRecords, null);
 			return context.BankRecvisits.Where(c => pksAsQueryable.Any(k => c.IsnOrganiz == k.Item1));
 		}
 
@@ -170,7 +170,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 		public static IQueryable<IContact> Contact_Queryable_By_IsnOrganiz(
 			this IDataContext context, IEnumerable<Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations.KeyRecord<long>> organizClPkRecords)
 		{
-			var pksAsQueryable = ((IDbContext)context).AsQueryable(organizClPkRecords, null);
+			var pksAsQueryable = context.AsQueryable(organizClPkRecords, null);
 			return context.Contacts.Where(c => pksAsQueryable.Any(k => c.IsnOrganiz == k.Item1));
 		}
 
@@ -217,7 +217,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 		{
 			// Matching on IsnHighNode returns the children of the given keys, one level down only;
 			// grandchildren need another call with the children's keys.
-			var pksAsQueryable = ((IDbContext)context).AsQueryable(organizClPkRecords, null);
+			var pksAsQueryable = context.AsQueryable(organizClPkRecords, null);
 			return context.OrganizCls.Where(c => pksAsQueryable.Any(k => c.IsnHighNode == k.Item1));
 		}
 
@@ -251,7 +251,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 			// This lookup takes string keys, unlike the other methods here, because DueOrganiz is
 			// compared as text; callers must convert organization keys to the exact string form
 			// stored in that column, or nothing matches.
-			var pksAsQueryable = ((IDbContext)context).AsQueryable(organizClPkRecords, null);
+			var pksAsQueryable = context.AsQueryable(organizClPkRecords, null);
 			return context.PrjRefSends.Where(c => pksAsQueryable.Any(k => c.DueOrganiz == k.Item1));
 		}
 	}

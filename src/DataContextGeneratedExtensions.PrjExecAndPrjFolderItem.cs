@@ -27,7 +27,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 			// The key's Int64 is cast to Int64? to compare with a nullable column, so rows whose
 			// IsnDocgroup is null never match any key.
 			return context.PrjDefaultValues.Where
-			(c => pksAsQueryable.Any(k => c.DefaultId == k.Item1 && c.IsnDocgroup == (System.Int64?)k.Item2));
+			(c => pksAsQueryable.Any(k => c.DefaultId == k.Item1 && c.IsnDocgroup == k.Item2));
 		}
 
 		/// <summary>
@@ -51,7 +51,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 		{
 			var pksAsQueryable = context.AsQueryable(prjExecPkRecords);
 			return context.PrjExecs.Where
-			(c => pksAsQueryable.Any(k => c.IsnPrjExec == (System.Int64?)k.Item1));
+			(c => pksAsQueryable.Any(k => c.IsnPrjExec == k.Item1));
 		}
 
 		/// <summary>
@@ -97,7 +97,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 		{
 			var pksAsQueryable = context.AsQueryable(prjExecPkRecords);
 			return context.PrjFolderItems.Where
-			(c => pksAsQueryable.Any(k => c.IsnPrjExec == (System.Int64?)k.Item1));
+			(c => pksAsQueryable.Any(k => c.IsnPrjExec == k.Item1));
 		}
 
 		/// <summary>
@@ -116,7 +116,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 		{
 			var pksAsQueryable = context.AsQueryable(prjFolderItemPkRecords);
 			return context.PrjFolderItems.Where
-			(c => pksAsQueryable.Any(k => c.IsnFolderItem == (System.Int64?)k.Item1));
+			(c => pksAsQueryable.Any(k => c.IsnFolderItem == k.Item1));
 		}
 
 		/// <summary>

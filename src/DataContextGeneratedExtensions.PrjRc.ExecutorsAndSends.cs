@@ -25,7 +25,7 @@ public static partial class DataContextGeneratedExtensions
 		// existence.
 		var pksAsQueryable = context.AsQueryable( prjRcPkRecords );
 		// The key is cast to long? so that it compares with the nullable column.
-		return context.PrjExecs.Where( c => pksAsQueryable.Any( k => c.IsnPrj == ( long? )k.Item1 ) );
+		return context.PrjExecs.Where( c => pksAsQueryable.Any( k => c.IsnPrj == k.Item1 ) );
 	}
 
 	public static IQueryable<IPrjExec> PrjExecs_Queryable_Of( this IDataContext context, IEnumerable<IPrjRc> parents )
@@ -37,7 +37,7 @@ public static partial class DataContextGeneratedExtensions
 	public static IQueryable<IPrjFolderItem> PrjFolderItem_Queryable_By_IsnPrj( this IDataContext context, IEnumerable<KeyRecord<long>> prjRcPkRecords )
 	{
 		var pksAsQueryable = context.AsQueryable( prjRcPkRecords );
-		return context.PrjFolderItems.Where( c => pksAsQueryable.Any( k => c.IsnPrj == ( long? )k.Item1 ) );
+		return context.PrjFolderItems.Where( c => pksAsQueryable.Any( k => c.IsnPrj == k.Item1 ) );
 	}
 
 	public static IQueryable<IPrjFolderItem> PrjFolderItems_Queryable_Of( this IDataContext context, IEnumerable<IPrjRc> parents )
@@ -47,7 +47,7 @@ public static partial class DataContextGeneratedExtensions
 	public static IQueryable<IPrjForum> PrjForum_Queryable_By_IsnPrj( this IDataContext context, IEnumerable<KeyRecord<long>> prjRcPkRecords )
 	{
 		var pksAsQueryable = context.AsQueryable( prjRcPkRecords );
-		return context.PrjForums.Where( c => pksAsQueryable.Any( k => c.IsnPrj == ( long? )k.Item1 ) );
+		return context.PrjForums.Where( c => pksAsQueryable.Any( k => c.IsnPrj == k.Item1 ) );
 	}
 
 	public static IQueryable<IPrjForum> PrjForums_Queryable_Of( this IDataContext context, IEnumerable<IPrjRc> parents )
@@ -59,7 +59,7 @@ public static partial class DataContextGeneratedExtensions
 		var pksAsQueryable = context.AsQueryable( prjRcPkRecords );
 		// Rubric links are matched on IsnRefPrj, not IsnPrj, and are still keyed by the project's
 		// IsnPrj.
-		return context.PrjRefRubrics.Where( c => pksAsQueryable.Any( k => c.IsnRefPrj == ( long? )k.Item1 ) );
+		return context.PrjRefRubrics.Where( c => pksAsQueryable.Any( k => c.IsnRefPrj == k.Item1 ) );
 	}
 
 	public static IQueryable<IPrjRefRubric> PrjRefRubrics_Queryable_Of( this IDataContext context, IEnumerable<IPrjRc> parents )
@@ -71,7 +71,7 @@ public static partial class DataContextGeneratedExtensions
 		var pksAsQueryable = context.AsQueryable( prjRcPkRecords );
 		// Sending links are matched on IsnRefDoc; PrjRefSends_Queryable_Of passes the project
 		// IsnPrj as that value.
-		return context.PrjRefSends.Where( c => pksAsQueryable.Any( k => c.IsnRefDoc == ( long? )k.Item1 ) );
+		return context.PrjRefSends.Where( c => pksAsQueryable.Any( k => c.IsnRefDoc == k.Item1 ) );
 	}
 
 	public static IQueryable<IPrjRefSend> PrjRefSends_Queryable_Of( this IDataContext context, IEnumerable<IPrjRc> parents )
@@ -81,7 +81,7 @@ public static partial class DataContextGeneratedExtensions
 	public static IQueryable<IPrjReturn> PrjReturn_Queryable_By_IsnPrj( this IDataContext context, IEnumerable<KeyRecord<long>> prjRcPkRecords )
 	{
 		var pksAsQueryable = context.AsQueryable( prjRcPkRecords );
-		return context.PrjReturns.Where( c => pksAsQueryable.Any( k => c.IsnPrj == ( long? )k.Item1 ) );
+		return context.PrjReturns.Where( c => pksAsQueryable.Any( k => c.IsnPrj == k.Item1 ) );
 	}
 
 	public static IQueryable<IPrjReturn> PrjReturns_Queryable_Of( this IDataContext context, IEnumerable<IPrjRc> parents )

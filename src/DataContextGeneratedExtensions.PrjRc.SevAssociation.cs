@@ -63,7 +63,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 			// This includes the record itself when it is current, and repeats for each key in that
 			// batch.
 			return left.SelectMany(joinResult =>
-				context.PrjRcs.Where(p => p.IsnPrjBatch == joinResult.Right.IsnPrjBatch && p.CurrentFlag == (long)1));
+				context.PrjRcs.Where(p => p.IsnPrjBatch == joinResult.Right.IsnPrjBatch && p.CurrentFlag == 1));
 		}
 	}
 }

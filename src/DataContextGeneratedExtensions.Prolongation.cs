@@ -35,7 +35,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 			// The cast throws InvalidCastException if the context does not also implement
 			// IDbContext. The keys are sent to the database as a table-valued parameter rather
 			// than expanded into an IN list.
-			var pksAsQueryable = ((IDbContext)context).AsQueryable(prolongationReasonClPkRecords);
+			var pksAsQueryable = context.AsQueryable(prolongationReasonClPkRecords);
 
 			var query = context.Prolongations;
 
@@ -106,7 +106,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         /// </summary>
 		public static IQueryable<IProlongation> Prolongation_Queryable_By_IsnProlongation(this IDataContext context, IEnumerable<KeyRecord<long>> prolongationPkRecords)
 		{
-			var pksAsQueryable = ((IDbContext)context).AsQueryable(prolongationPkRecords);
+			var pksAsQueryable = context.AsQueryable(prolongationPkRecords);
 
 			var query = context.Prolongations;
 
@@ -196,7 +196,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         /// </summary>
 		public static IQueryable<IDocRc> DocRc_Queryable_By_MigSrc(this IDataContext context, IEnumerable<KeyRecord<long>> migSrcPkRecords)
 		{
-			var pksAsQueryable = ((IDbContext)context).AsQueryable(migSrcPkRecords);
+			var pksAsQueryable = context.AsQueryable(migSrcPkRecords);
 
 			var query = context.DocRcs;
 
@@ -255,7 +255,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         /// </summary>
 		public static IQueryable<IPrjRc> PrjRc_Queryable_By_MigSrc(this IDataContext context, IEnumerable<KeyRecord<long>> migSrcPkRecords)
 		{
-			var pksAsQueryable = ((IDbContext)context).AsQueryable(migSrcPkRecords);
+			var pksAsQueryable = context.AsQueryable(migSrcPkRecords);
 
 			var query = context.PrjRcs;
 
@@ -312,7 +312,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         /// </summary>
 		public static IQueryable<IReportClaim> ReportClaim_Queryable_By_IsnReportClaim(this IDataContext context, IEnumerable<KeyRecord<long>> reportClaimPkRecords)
 		{
-			var pksAsQueryable = ((IDbContext)context).AsQueryable(reportClaimPkRecords);
+			var pksAsQueryable = context.AsQueryable(reportClaimPkRecords);
 
 			var query = context.ReportClaims;
 

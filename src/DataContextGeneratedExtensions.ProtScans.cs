@@ -20,7 +20,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             // The keys become a queryable so the match runs inside the same database query. An
             // empty key set yields no rows.
             var pksAsQueryable = context.AsQueryable(protWritePkRecords);
-            return context.ProtWrites.Where(c => pksAsQueryable.Any(k => c.Id == (Guid)k.Item1));
+            return context.ProtWrites.Where(c => pksAsQueryable.Any(k => c.Id == k.Item1));
         }
 
         public static IQueryable<IProtFileSscan> ProtFileSscan_Queryable_By_IsnProtAndNumPp(this IDataContext context, IEnumerable<KeyRecord<long, long>> protFileSscanPkRecords)
@@ -28,13 +28,13 @@ namespace Briraria.Delo.Platform.Storage.Model
             var pksAsQueryable = context.AsQueryable(protFileSscanPkRecords);
             // A row matches only when both IsnProt and NumPp equal the same key record. Matching
             // each column separately could pair parts of different keys.
-            return context.ProtFileSscans.Where(c => pksAsQueryable.Any(k => c.IsnProt == (long)k.Item1 && c.NumPp == (long)k.Item2));
+            return context.ProtFileSscans.Where(c => pksAsQueryable.Any(k => c.IsnProt == k.Item1 && c.NumPp == k.Item2));
         }
 
         public static IQueryable<IProtStreamScan> ProtStreamScan_Queryable_By_IsnProt(this IDataContext context, IEnumerable<KeyRecord<long>> protStreamScanPkRecords)
         {
             var pksAsQueryable = context.AsQueryable(protStreamScanPkRecords);
-            return context.ProtStreamScans.Where(c => pksAsQueryable.Any(k => c.IsnProt == (long)k.Item1));
+            return context.ProtStreamScans.Where(c => pksAsQueryable.Any(k => c.IsnProt == k.Item1));
         }
 
         public static IQueryable<IProtStreamScan> ProtStreamScan_Queryable_Of(this IDataContext context, IEnumerable<IProtFileSscan> parents)
@@ -48,7 +48,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         public static IQueryable<IProtInfoInfo> ProtInfoInfo_Queryable_By_IsnProtInfo(this IDataContext context, IEnumerable<KeyRecord<long>> protInfoInfoPkRecords)
         {
             var pksAsQueryable = context.AsQueryable(protInfoInfoPkRecords);
-            return context.ProtInfoInfos.Where(c => pksAsQueryable.Any(k => c.IsnProtInfo == (long)k.Item1));
+            return context.ProtInfoInfos.Where(c => pksAsQueryable.Any(k => c.IsnProtInfo == k.Item1));
         }
 
         public static IQueryable<IProtInfo> ProtInfo_Queryable_Of(this IDataContext context, IEnumerable<IProtInfoInfo> parents)
@@ -75,7 +75,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             // The match is on IsnProt alone, so each key can return several file rows, one per
             // NumPp.
             var pksAsQueryable = context.AsQueryable(protStreamScanPkRecords);
-            return context.ProtFileSscans.Where(c => pksAsQueryable.Any(k => c.IsnProt == (long)k.Item1));
+            return context.ProtFileSscans.Where(c => pksAsQueryable.Any(k => c.IsnProt == k.Item1));
         }
 
         public static IQueryable<IProtFileSscan> ProtFileSscans_Queryable_Of(this IDataContext context, IEnumerable<IProtStreamScan> parents)

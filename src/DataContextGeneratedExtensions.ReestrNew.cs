@@ -28,7 +28,7 @@ public static partial class DataContextGeneratedExtensions
         // values; rows where either is null never match.
         return (from c in
                     context.ReadProts
-                where pksAsQueryable.Any(k => (c.RefIsn == (long?)k.Item1 && c.TableId == k.Item2) && c.UserIsn == (long?)k.Item3)
+                where pksAsQueryable.Any(k => (c.RefIsn == k.Item1 && c.TableId == k.Item2) && c.UserIsn == k.Item3)
                 select c);
     }
     public static IQueryable<IReestrNew> ReestrNew_Queryable_By_IsnReestr(this IDataContext context, IEnumerable<KeyRecord<long>> reestrNewPkRecords)
@@ -36,7 +36,7 @@ public static partial class DataContextGeneratedExtensions
         IQueryable<KeyRecord<long>> pksAsQueryable = context.AsQueryable(reestrNewPkRecords);
         return (from c in
                     context.ReestrNews
-                where pksAsQueryable.Any(k => c.IsnReestr == (long?)k.Item1)
+                where pksAsQueryable.Any(k => c.IsnReestr == k.Item1)
                 select c);
     }
     public static IQueryable<IUserCl> UserIns_Queryable_Of(this IDataContext context, IEnumerable<IReestrNew> parents)
@@ -53,7 +53,7 @@ public static partial class DataContextGeneratedExtensions
         IQueryable<KeyRecord<long>> pksAsQueryable = context.AsQueryable(reestrtypeClPkRecords);
         return (from c in
                     context.ReestrtypeCls
-                where pksAsQueryable.Any(k => c.IsnLclassif == (long?)k.Item1)
+                where pksAsQueryable.Any(k => c.IsnLclassif == k.Item1)
                 select c);
     }
     /// <summary>
@@ -99,7 +99,7 @@ public static partial class DataContextGeneratedExtensions
         IQueryable<KeyRecord<long>> pksAsQueryable = context.AsQueryable(reestrNewPkRecords);
         return (from c in
                     context.SendPackages
-                where pksAsQueryable.Any(k => c.IsnReestr == (long?)k.Item1)
+                where pksAsQueryable.Any(k => c.IsnReestr == k.Item1)
                 select c);
     }
     /// <summary>

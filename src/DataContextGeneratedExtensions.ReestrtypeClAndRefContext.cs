@@ -20,7 +20,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         /// duplicate keys do not duplicate rows.
         /// </summary>
         public static IQueryable<IDepReestrType> DepReestrType_Queryable_By_IsnReestrType(this IDataContext context, IEnumerable<KeyRecord<long>> reestrtypeClPkRecords) =>
-            context.DepReestrTypes.Where(_ => context.AsQueryable(reestrtypeClPkRecords).Any(k => _.IsnReestrType == (Nullable<long>)k.Item1));
+            context.DepReestrTypes.Where(_ => context.AsQueryable(reestrtypeClPkRecords).Any(k => _.IsnReestrType == k.Item1));
 
         /// <summary>
         /// Parents with a null IsnLclassif are dropped before the keys are built, so they never
@@ -31,7 +31,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             context.DepReestrType_Queryable_By_IsnReestrType(parents.Where(entity => entity.IsnLclassif.HasValue).Select(entity => new KeyRecord<long>(entity.IsnLclassif.Value)));
 
         public static IQueryable<IReestrNew> ReestrNew_Queryable_By_IsnReestrType(this IDataContext context, IEnumerable<KeyRecord<long>> reestrtypeClPkRecords) =>
-            context.ReestrNews.Where(_ => context.AsQueryable(reestrtypeClPkRecords).Any(k => _.IsnReestrType == (Nullable<long>)k.Item1));
+            context.ReestrNews.Where(_ => context.AsQueryable(reestrtypeClPkRecords).Any(k => _.IsnReestrType == k.Item1));
 
         /// <summary>
         /// Same key rule as for the register-type links: parents without IsnLclassif are skipped.
@@ -48,7 +48,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         public static IQueryable<ISevAssociation> SevAssociation_Queryable_By_ReestrtypeClIsnLclassif(this IDataContext context, IEnumerable<KeyRecord<long>> reestrtypeClPkRecords) =>
             context
                 .AsQueryable(reestrtypeClPkRecords)
-                .SelectMany(pk => context.ReestrtypeCls.Where(entity => (Nullable<long>)pk.Item1 == entity.IsnLclassif), (pk, attached) => new JoinResult<KeyRecord<long>, IReestrtypeCl>
+                .SelectMany(pk => context.ReestrtypeCls.Where(entity => pk.Item1 == entity.IsnLclassif), (pk, attached) => new JoinResult<KeyRecord<long>, IReestrtypeCl>
                 {
                     Left = pk,
                     Right = attached
@@ -56,10 +56,10 @@ namespace Briraria.Delo.Platform.Storage.Model
                 .SelectMany(joinResult => context.SevAssociations.Where(a => a.ObjectId == ("ISN#" + joinResult.Right.IsnLclassif) && a.ObjectName == "REESTRTYPE_CL"));
 
         public static IQueryable<IRefContext> RefContext_Queryable_By_IsnRefContext(this IDataContext context, IEnumerable<KeyRecord<long>> refContextPkRecords) =>
-            context.RefContexts.Where(_ => context.AsQueryable(refContextPkRecords).Any(k => _.IsnRefContext == (Nullable<long>)k.Item1));
+            context.RefContexts.Where(_ => context.AsQueryable(refContextPkRecords).Any(k => _.IsnRefContext == k.Item1));
 
         public static IQueryable<IRefContextContext> RefContextContext_Queryable_By_IsnRefContext(this IDataContext context, IEnumerable<KeyRecord<long>> refContextContextPkRecords) =>
-            context.RefContextContexts.Where(_ => context.AsQueryable(refContextContextPkRecords).Any(k => _.IsnRefContext == (Nullable<long>)k.Item1));
+            context.RefContextContexts.Where(_ => context.AsQueryable(refContextContextPkRecords).Any(k => _.IsnRefContext == k.Item1));
 
         /// <summary>
         /// Only parents with a non-null IsnRefContext contribute a key.

@@ -52,7 +52,7 @@ public static partial class DataContextGeneratedExtensions
 		// against them inside one database query instead of a list built in memory. Duplicate keys
 		// in the input can still match one access row many times in the SQL, so callers should not
 		// count on distinct results.
-		var pks = ((IDbContext)context).AsQueryable(refFilePkRecords, null);
+		var pks = context.AsQueryable(refFilePkRecords, null);
 		return context.RefFileAccesses.Where(c => pks.Any(k => c.IsnRefFile == k.Item1));
 	}
 
@@ -70,7 +70,7 @@ public static partial class DataContextGeneratedExtensions
 
 	public static IQueryable<IRefFileEds> RefFileEds_Queryable_By_IsnRefFile(this IDataContext context, IEnumerable<KeyRecord<long>> refFilePkRecords)
 	{
-		var pks = ((IDbContext)context).AsQueryable(refFilePkRecords, null);
+		var pks = context.AsQueryable(refFilePkRecords, null);
 		return context.RefFileEds.Where(c => pks.Any(k => c.IsnRefFile == k.Item1));
 	}
 
@@ -88,7 +88,7 @@ public static partial class DataContextGeneratedExtensions
 	/// </summary>
 	public static IQueryable<IFileTypeCl> FileTypeCl_Queryable_By_IsnLclassif(this IDataContext context, IEnumerable<KeyRecord<long>> fileTypeClPkRecords)
 	{
-		var pks = ((IDbContext)context).AsQueryable(fileTypeClPkRecords, null);
+		var pks = context.AsQueryable(fileTypeClPkRecords, null);
 		return context.FileTypeCls.Where(c => pks.Any(k => c.IsnLclassif == k.Item1));
 	}
 
@@ -102,7 +102,7 @@ public static partial class DataContextGeneratedExtensions
 
 	public static IQueryable<IFileCategoryCl> FileCategoryCl_Queryable_By_IsnLclassif(this IDataContext context, IEnumerable<KeyRecord<long>> fileCategoryClPkRecords)
 	{
-		var pks = ((IDbContext)context).AsQueryable(fileCategoryClPkRecords, null);
+		var pks = context.AsQueryable(fileCategoryClPkRecords, null);
 		return context.FileCategoryCls.Where(c => pks.Any(k => c.IsnLclassif == k.Item1));
 	}
 

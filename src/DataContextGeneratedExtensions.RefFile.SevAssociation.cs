@@ -29,7 +29,7 @@ namespace Briraria.Delo.Platform.Storage.Model
                 .SelectMany(joinResult => context.RefFiles
                         .Where(p =>
                             p.IsnRefFileBatch == joinResult.Right.IsnRefFileBatch &&
-                            p.IsCurrent == (long?)0),
+                            p.IsCurrent == 0),
                     (joinResult, entity) => entity);
         }
 

@@ -23,9 +23,9 @@ namespace Briraria.Delo.Platform.Storage.Model
 			return pksAsQueryable.SelectMany(pk => context.RefLinks.Where(entity => pk.Item1 == entity.IsnRefLink), (keyRecord, attached) => new JoinResult<KeyRecord<long>, IRefLink>
 			{
 				Left = keyRecord, Right = attached
-			}).SelectMany(joinResult => context.PrjRcs.Where(p => joinResult.Right.KindLinkedDoc == (long)7 && p.IsnPrj == joinResult.Right.IsnLinkedDoc).Select(p => new RefLinkOwner
+			}).SelectMany(joinResult => context.PrjRcs.Where(p => joinResult.Right.KindLinkedDoc == 7 && p.IsnPrj == joinResult.Right.IsnLinkedDoc).Select(p => new RefLinkOwner
 			{
-				DocDate = p.PrjDate, IsnDoc = (long)p.IsnPrj, KindDoc = (long)7
+				DocDate = p.PrjDate, IsnDoc = (long)p.IsnPrj, KindDoc = 7
 			}).Concat(context.DocRcs.Where(d => joinResult.Right.KindLinkedDoc == d.KindDoc && d.IsnDoc == joinResult.Right.IsnLinkedDoc).Select(d => new RefLinkOwner
 			{
 				DocDate = d.DocDate, IsnDoc = (long)d.IsnDoc, KindDoc = (long)d.KindDoc

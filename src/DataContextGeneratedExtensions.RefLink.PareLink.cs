@@ -31,7 +31,7 @@ namespace Briraria.Delo.Platform.Storage.Model
                     .Where(p => p.KindDoc == joinResult.Right.KindLinkedDoc
                     && p.IsnLinkedDoc == joinResult.Right.IsnRefDoc
                     && p.KindLinkedDoc == joinResult.Right.KindDoc
-                    && context.LinkCls.Any(l => l.IsnLclassif == (long?)joinResult.Right.IsnCllink
+                    && context.LinkCls.Any(l => l.IsnLclassif == joinResult.Right.IsnCllink
                     && p.IsnCllink == l.IsnPareLink)));
         }
     }

@@ -22,7 +22,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 	        // The constant 3 restricts results to one file-type category; it is applied in the
 	        // database together with the key match, so removing it returns every file row whose
 	        // IsnObject equals a reply key.
-	        return context.RefFiles.Where(c => pksAsQueryable.Any(k => c.IsnObject == k.Item1) && c.RefFileType == (long)3);
+	        return context.RefFiles.Where(c => pksAsQueryable.Any(k => c.IsnObject == k.Item1) && c.RefFileType == 3);
 	    }
 	
 	    public static IQueryable<IRefFile> RefFiles_Queryable_Of(this IDataContext context, IEnumerable<IReply> parents)

@@ -27,7 +27,7 @@ public static partial class DataContextGeneratedExtensions
         // statement rather than a client-side loop over keys; the cast lets the non-null key be
         // compared with the nullable column.
         return set.Where(c =>
-            pksAsQueryable.Any(k => c.IsnReportClaim == (long?)k.Item1));
+            pksAsQueryable.Any(k => c.IsnReportClaim == k.Item1));
     }
 
     /// <summary>
@@ -56,7 +56,7 @@ public static partial class DataContextGeneratedExtensions
         var set = context.ReportResults;
 
         return set.Where(c =>
-            pksAsQueryable.Any(k => c.IsnReportResult == (long?)k.Item1));
+            pksAsQueryable.Any(k => c.IsnReportResult == k.Item1));
     }
 
     /// <summary>
@@ -92,7 +92,7 @@ public static partial class DataContextGeneratedExtensions
         var set = context.BufChannels;
 
         return set.Where(c =>
-            pksAsQueryable.Any(k => c.IsnBufChannel == (long?)k.Item1));
+            pksAsQueryable.Any(k => c.IsnBufChannel == k.Item1));
     }
 
     /// <summary>
@@ -130,7 +130,7 @@ public static partial class DataContextGeneratedExtensions
         var set = context.RefFileEds;
 
         return set.Where(c =>
-            pksAsQueryable.Any(k => c.MipaDigestId == (long?)k.Item1));
+            pksAsQueryable.Any(k => c.MipaDigestId == k.Item1));
     }
 
     public static IQueryable<IRefFileEds> RefFileEds_Queryable_Of(
@@ -155,7 +155,7 @@ public static partial class DataContextGeneratedExtensions
         var set = context.SupportInfos;
 
         return set.Where(c =>
-            pksAsQueryable.Any(k => c.IsnSupportInfo == (long?)k.Item1));
+            pksAsQueryable.Any(k => c.IsnSupportInfo == k.Item1));
     }
 
     public static IQueryable<IUserCl> UserUpd_Queryable_Of(

@@ -65,7 +65,7 @@ public static partial class DataContextGeneratedExtensions
 		// not unique across document kinds, so dropping this filter would mix in links to other
 		// kinds of documents.
 		return from c in context.RefLinks
-		       where pksAsQueryable.Any(k => c.IsnRefDoc == k.Item1) && c.KindDoc == (long) 4
+		       where pksAsQueryable.Any(k => c.IsnRefDoc == k.Item1) && c.KindDoc == 4
 		       select c;
 	}
 
@@ -93,7 +93,7 @@ public static partial class DataContextGeneratedExtensions
 		// point at other kinds of owner; without it, rows from another owner kind that share the
 		// same numeric key would leak in.
 		return from c in context.RefFiles
-		       where pksAsQueryable.Any(k => c.IsnObject == k.Item1) && c.RefFileType == (long) 2
+		       where pksAsQueryable.Any(k => c.IsnObject == k.Item1) && c.RefFileType == 2
 		       select c;
 	}
 

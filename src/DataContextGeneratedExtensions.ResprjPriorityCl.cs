@@ -29,7 +29,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 				// IQueryable<JoinResult<KeyRecord<long>, ResolutionCategoryCl>>
 				.SelectMany(
 					pk => context.ResolutionCategoryCls // IQueryable<ResolutionCategoryCl>
-						.Where(entity => (long?)pk.Item1 == entity.IsnLclassif),
+						.Where(entity => pk.Item1 == entity.IsnLclassif),
 					(resolutionCategoryClPkRecord, attached) => new JoinResult<KeyRecord<long>, IResolutionCategoryCl>
 						{
 							Left = resolutionCategoryClPkRecord,
@@ -60,7 +60,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 			// IQueryable<ResolutionPrjCopy>
 			return context.ResolutionPrjCopies
 				.Where(c => pksAsQueryable.Any(k =>
-					c.IsnResolutionPrjCopy == (long?)k.Item1));
+					c.IsnResolutionPrjCopy == k.Item1));
 		}
 
 		#region ResolutionPrjCopy_Queryable_Of
@@ -90,7 +90,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 
 			return context.ResprjPriorityCls // IQueryable<ResprjPriorityCl>
 				.Where(c => pksAsQueryable.Any(k =>
-					c.IsnLclassif == (long?)k.Item1));
+					c.IsnLclassif == k.Item1));
 		}
 
 		#region ResprjPriorityCl_Queryable_Of
@@ -133,7 +133,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 
 			return context.Resolutions // IQueryable<Resolution>
 				.Where(c => pksAsQueryable.Any(k =>
-					c.IsnResprjPriority == (long?)k.Item1));
+					c.IsnResprjPriority == k.Item1));
 		}
 
 		public static IQueryable<IResolution> Resolutions_Queryable_Of(

@@ -25,7 +25,7 @@ namespace Briraria.Delo.Platform.Storage.Model
              // "RESPRJ_PRIORITY_CL"; for IsnLclassif 42 the ObjectId must be "ISN#42". Duplicate
              // keys repeat the matching associations.
              return
-            context.AsQueryable(resprjPriorityClPkRecords).SelectMany(pk => context.ResprjPriorityCls.Where(entity => entity.IsnLclassif == (long?)pk.Item1), (keyRecord, attached) => new Briraria.Platform.Storage.JoinResult<Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations.KeyRecord<long>, IResprjPriorityCl> { Left = keyRecord, Right = attached }).SelectMany(joinResult => context.SevAssociations.Where(a => ((a.ObjectId == "ISN#" + (joinResult.Right.IsnLclassif as object)) && (a.ObjectName == "RESPRJ_PRIORITY_CL"))));
+            context.AsQueryable(resprjPriorityClPkRecords).SelectMany(pk => context.ResprjPriorityCls.Where(entity => entity.IsnLclassif == pk.Item1), (keyRecord, attached) => new Briraria.Platform.Storage.JoinResult<Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations.KeyRecord<long>, IResprjPriorityCl> { Left = keyRecord, Right = attached }).SelectMany(joinResult => context.SevAssociations.Where(a => ((a.ObjectId == "ISN#" + joinResult.Right.IsnLclassif) && (a.ObjectName == "RESPRJ_PRIORITY_CL"))));
         }
         
         public static System.Linq.IQueryable<IResprjStatusCl> ResprjStatusCl_Queryable_By_IsnLclassif(this IDataContext context, System.Collections.Generic.IEnumerable<Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations.KeyRecord<long>> resprjStatusClPkRecords)
@@ -33,7 +33,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             var pksAsQueryable = context.AsQueryable(resprjStatusClPkRecords);
             // Uses Any rather than a join, so duplicate keys do not repeat a status entry in the
             // result.
-            return context.ResprjStatusCls.Where(c => pksAsQueryable.Any(k => c.IsnLclassif == (long?)k.Item1));
+            return context.ResprjStatusCls.Where(c => pksAsQueryable.Any(k => c.IsnLclassif == k.Item1));
         }
         
         public static System.Linq.IQueryable<IResolution> Resolution_Queryable_By_ResprjStatus(this IDataContext context, System.Collections.Generic.IEnumerable<Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations.KeyRecord<long>> resprjStatusClPkRecords)
@@ -41,7 +41,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             var pksAsQueryable = context.AsQueryable(resprjStatusClPkRecords);
             // Matches resolutions by ResprjStatus; a resolution whose ResprjStatus is null never
             // equals a key and is left out.
-            return context.Resolutions.Where(c => pksAsQueryable.Any(k => c.ResprjStatus == (long?)k.Item1));
+            return context.Resolutions.Where(c => pksAsQueryable.Any(k => c.ResprjStatus == k.Item1));
         }
         
         public static System.Linq.IQueryable<IResolution> Resolutions_Queryable_Of(this IDataContext context, System.Collections.Generic.IEnumerable<IResprjStatusCl> parents)
@@ -57,7 +57,7 @@ namespace Briraria.Delo.Platform.Storage.Model
              // ObjectId text must match the "ISN#" prefix plus the number exactly, so a
              // differently formatted id is not found.
              return
-            context.AsQueryable(resprjStatusClPkRecords).SelectMany(pk => context.ResprjStatusCls.Where(entity => entity.IsnLclassif == (long?)pk.Item1), (keyRecord, attached) => new Briraria.Platform.Storage.JoinResult<Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations.KeyRecord<long>, IResprjStatusCl> { Left = keyRecord, Right = attached }).SelectMany(joinResult => context.SevAssociations.Where(a => ((a.ObjectId == "ISN#" + (joinResult.Right.IsnLclassif as object)) && (a.ObjectName == "RESPRJ_STATUS_CL"))));
+            context.AsQueryable(resprjStatusClPkRecords).SelectMany(pk => context.ResprjStatusCls.Where(entity => entity.IsnLclassif == pk.Item1), (keyRecord, attached) => new Briraria.Platform.Storage.JoinResult<Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations.KeyRecord<long>, IResprjStatusCl> { Left = keyRecord, Right = attached }).SelectMany(joinResult => context.SevAssociations.Where(a => ((a.ObjectId == "ISN#" + joinResult.Right.IsnLclassif) && (a.ObjectName == "RESPRJ_STATUS_CL"))));
         }
     }
 }

@@ -20,7 +20,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 			// Only list items whose KindObj is 107 are returned, so a RefIsn that matches a key
 			// but has another kind is left out. The casts to long? let the nullable key column be
 			// compared with the key value.
-			return context.ListItems.Where(c => pksAsQueryable.Any(k => (long?)c.RefIsn == k.Item1) && (long?)c.KindObj == (long?)107);
+			return context.ListItems.Where(c => pksAsQueryable.Any(k => c.RefIsn == k.Item1) && c.KindObj == 107);
 		}
 
 		public static System.Linq.IQueryable<IListItems> ListItems_Queryable_Of(
@@ -47,7 +47,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 
 			// As for list items, only tags whose KindOwner is 107 count as owned by a RubricCl
 			// node.
-			return context.ClassifItemTags.Where(c => pksAsQueryable.Any(k => (long?)c.IsnOwner == k.Item1) && (long?)c.KindOwner == (long?)107);
+			return context.ClassifItemTags.Where(c => pksAsQueryable.Any(k => c.IsnOwner == k.Item1) && c.KindOwner == 107);
 		}
 
 		public static System.Linq.IQueryable<IClassifItemTag> ClassifItemTags_Queryable_Of(

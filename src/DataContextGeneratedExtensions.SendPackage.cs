@@ -21,7 +21,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         {
             // The keys become a server-side queryable, so the filter below is translated into one
             // database query rather than run on the client; an empty key set matches no rows.
-            var pksAsQueryable = ((Briraria.Platform.Storage.IDbContext)context).AsQueryable(securityClPkRecords);
+            var pksAsQueryable = context.AsQueryable(securityClPkRecords);
             return context.PrjRcs.Where(c =>
                 pksAsQueryable.Any(k => c.Securlevel == k.Item1));
         }
@@ -40,7 +40,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         /// </summary>
         public static global::System.Linq.IQueryable<global::Briraria.Delo.Platform.Storage.Model.IUserSecur> UserSecur_Queryable_By_Securlevel(this global::Briraria.Delo.Platform.Storage.Model.IDataContext context, System.Collections.Generic.IEnumerable<Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations.KeyRecord<long>> securityClPkRecords)
         {
-            var pksAsQueryable = ((Briraria.Platform.Storage.IDbContext)context).AsQueryable(securityClPkRecords);
+            var pksAsQueryable = context.AsQueryable(securityClPkRecords);
             return context.UserSecurs.Where(c =>
                 pksAsQueryable.Any(k => c.Securlevel == k.Item1));
         }
@@ -54,7 +54,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         }
         public static global::System.Linq.IQueryable<global::Briraria.Delo.Platform.Storage.Model.ISevAssociation> SevAssociation_Queryable_By_SecurityClSecurlevel(this global::Briraria.Delo.Platform.Storage.Model.IDataContext context, System.Collections.Generic.IEnumerable<Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations.KeyRecord<long>> securityClPkRecords)
         {
-            var pksAsQueryable = ((Briraria.Platform.Storage.IDbContext)context).AsQueryable(securityClPkRecords);
+            var pksAsQueryable = context.AsQueryable(securityClPkRecords);
             // Joins each key to its SecurityCl rows, then matches associations whose ObjectId is
             // "ISN#" plus that row's Securlevel and whose ObjectName is "SECURITY_CL"; for
             // Securlevel 42 the text is "ISN#42". A key with no SecurityCl row yields no
@@ -109,7 +109,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         /// </summary>
         public static global::System.Linq.IQueryable<global::Briraria.Delo.Platform.Storage.Model.IPackItems> PackItems_Queryable_By_IsnPackage(this global::Briraria.Delo.Platform.Storage.Model.IDataContext context, System.Collections.Generic.IEnumerable<Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations.KeyRecord<long>> sendPackagePkRecords)
         {
-            var pksAsQueryable = ((Briraria.Platform.Storage.IDbContext)context).AsQueryable(sendPackagePkRecords);
+            var pksAsQueryable = context.AsQueryable(sendPackagePkRecords);
             return context.PackItems.Where(c =>
                 pksAsQueryable.Any(k => c.IsnPackage == k.Item1));
         }

@@ -29,7 +29,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 			// matches no key.
 			return context.SevParticipantRules
 				.Where(c =>
-					pksAsQueryable.Any(k => k.Item1 == (long?)c.IsnParticipant && k.Item2 == (long?)c.IsnRule));
+					pksAsQueryable.Any(k => k.Item1 == c.IsnParticipant && k.Item2 == c.IsnRule));
 		}
 		/// <summary>
 		/// Возвращает запрос участников (SevParticipant),
@@ -62,7 +62,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 		
 			return context.SevRules
 				.Where(c =>
-					pksAsQueryable.Any(k => k.Item1 == (long?)c.IsnLclassif));
+					pksAsQueryable.Any(k => k.Item1 == c.IsnLclassif));
 		}
 		/// <summary>
 		/// Возвращает запрос сущностей Правила оповещения,
@@ -91,7 +91,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 		
 			return context.SevReports
 				.Where(c =>
-					pksAsQueryable.Any(k => k.Item1 == (long?)c.IsnReport));
+					pksAsQueryable.Any(k => k.Item1 == c.IsnReport));
 		}
 		/// <summary>
 		/// Возвращает запрос сущностей Классификатор организаций,
@@ -119,7 +119,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 		
 			return context.SevReportEvents
 				.Where(c =>
-					pksAsQueryable.Any(k => k.Item1 == (long?)c.IsnLclassif));
+					pksAsQueryable.Any(k => k.Item1 == c.IsnLclassif));
 		}
 		/// <summary>
 		/// Возвращает запрос сущностей Ход выполнения отчета,
@@ -171,7 +171,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 		
 			return context.SevReportInfos
 				.Where(c =>
-					pksAsQueryable.Any(k => k.Item1 == (long?)c.IsnReport));
+					pksAsQueryable.Any(k => k.Item1 == c.IsnReport));
 		}
 		/// <summary>
 		/// Возвращает запрос сущностей Отчет / выполнение задания,

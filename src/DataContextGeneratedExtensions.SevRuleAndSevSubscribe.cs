@@ -137,7 +137,7 @@ namespace Briraria.Delo.Platform.Storage.Model {
 		{
 			var pksAsQueryable = context.AsQueryable(sevRulePkRecords);
 			return pksAsQueryable
-				.SelectMany(pk => context.SevRules.Where(entity => (long?)pk.Item1 == entity.IsnLclassif),
+				.SelectMany(pk => context.SevRules.Where(entity => pk.Item1 == entity.IsnLclassif),
 					(pk, attached) => new JoinResult<KeyRecord<long>, ISevRule>
 					{
 						Left = pk,

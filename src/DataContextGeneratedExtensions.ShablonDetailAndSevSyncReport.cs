@@ -15,7 +15,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             // The key is cast to long? to compare with the nullable column, so rows whose
             // IsnSevSyncReport is null never match. Duplicate keys do not duplicate rows, because
             // the filter only tests for existence.
-            return context.SevSyncReports.Where((ISevSyncReport c) => pksAsQueryable.Any((KeyRecord<long> k) => c.IsnSevSyncReport == (long?)k.Item1));
+            return context.SevSyncReports.Where((ISevSyncReport c) => pksAsQueryable.Any((KeyRecord<long> k) => c.IsnSevSyncReport == k.Item1));
         }
         public static IQueryable<ISevParticipant> SevParticipant_Queryable_Of(this IDataContext context, IEnumerable<ISevSyncReport> parents)
         {
@@ -24,7 +24,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         public static IQueryable<IShablonDetail> ShablonDetail_Queryable_By_IsnShablonDetail(this IDataContext context, IEnumerable<KeyRecord<long>> shablonDetailPkRecords)
         {
             var pksAsQueryable = context.AsQueryable<KeyRecord<long>>(shablonDetailPkRecords);
-            return context.ShablonDetails.Where((IShablonDetail c) => pksAsQueryable.Any((KeyRecord<long> k) => c.IsnShablonDetail == (long?)k.Item1));
+            return context.ShablonDetails.Where((IShablonDetail c) => pksAsQueryable.Any((KeyRecord<long> k) => c.IsnShablonDetail == k.Item1));
         }
         public static IQueryable<IDocgroupCl> DocgroupCl_Queryable_Of(this IDataContext context, IEnumerable<IShablonDetail> parents)
         {
@@ -39,7 +39,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         public static IQueryable<IRefFileEds> RefFileEds_Queryable_By_IsnSignKind(this IDataContext context, IEnumerable<KeyRecord<long>> signKindClPkRecords)
         {
             var pksAsQueryable = context.AsQueryable<KeyRecord<long>>(signKindClPkRecords);
-            return context.RefFileEds.Where((IRefFileEds c) => pksAsQueryable.Any((KeyRecord<long> k) => c.IsnSignKind == (long?)k.Item1));
+            return context.RefFileEds.Where((IRefFileEds c) => pksAsQueryable.Any((KeyRecord<long> k) => c.IsnSignKind == k.Item1));
         }
         public static IQueryable<IRefFileEds> RefFileEds_Queryable_Of(this IDataContext context, IEnumerable<ISignKindCl> parents)
         {
@@ -64,7 +64,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             var pksAsQueryable = context.AsQueryable<KeyRecord<long>>(srchArHierPkRecords);
             // HierKind is a grouping value rather than a row key, so one key can return many
             // hierarchy rows.
-            return context.SrchArHiers.Where((ISrchArHier c) => pksAsQueryable.Any((KeyRecord<long> k) => c.HierKind == (long?)k.Item1));
+            return context.SrchArHiers.Where((ISrchArHier c) => pksAsQueryable.Any((KeyRecord<long> k) => c.HierKind == k.Item1));
         }
     }
 }

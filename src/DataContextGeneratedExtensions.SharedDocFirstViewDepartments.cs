@@ -33,7 +33,7 @@ namespace Briraria.Delo.Platform.Storage.Model
              // Here Item1 is matched to IsnDoc and Item2 to KindDoc, the reverse of the department
              // queries below, so callers must build keys in that order. Because Any is used, a
              // view appears once however many times its key repeats in the batch.
-             return context.SharedDocSignFirstViews.Where(c => pksAsQueryable.Any(k => c.IsnDoc == (System.Nullable<long>)k.Item1 && c.KindDoc == (System.Nullable<long>)k.Item2));
+             return context.SharedDocSignFirstViews.Where(c => pksAsQueryable.Any(k => c.IsnDoc == k.Item1 && c.KindDoc == k.Item2));
          }
 
          public static IQueryable<IDepartment> Department_Queryable_By_SharedDocSignFirstViewKindDocAndIsnDoc(this IDataContext context, IEnumerable<Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations.KeyRecord<Int64, Int64>> sharedDocSignFirstViewPkRecords)

@@ -20,7 +20,7 @@ namespace Briraria.Delo.Platform.Storage.Model {
     ) {
       // The key records become a query source so the filter is built inside the database query
       // instead of being expanded in memory.
-      var pksAsQueryable = ((Briraria.Platform.Storage.IDbContext)context).AsQueryable(inventoryPkRecords);
+      var pksAsQueryable = context.AsQueryable(inventoryPkRecords);
 
       // Inventory rows are joined to the keys first, then each one's (IsnDocRc, KindDoc) pair
       // selects view rows; a key with no inventory row, or an inventory with no view row, yields
@@ -40,7 +40,7 @@ namespace Briraria.Delo.Platform.Storage.Model {
       this IDataContext context,
       IEnumerable<KeyRecord<long>> inventoryPkRecords
     ) {
-      var pksAsQueryable = ((Briraria.Platform.Storage.IDbContext)context).AsQueryable(inventoryPkRecords);
+      var pksAsQueryable = context.AsQueryable(inventoryPkRecords);
 
       return pksAsQueryable
         .SelectMany(pk => context.Inventories.Where(entity => pk.Item1 == entity.IsnInventory), (keyRecord, attached) => new JoinResult<KeyRecord<long>, IInventory>() {
@@ -57,7 +57,7 @@ namespace Briraria.Delo.Platform.Storage.Model {
       this IDataContext context,
       IEnumerable<KeyRecord<long, long>> inventorySharedDocPkRecords
     ) {
-      var pksAsQueryable = ((Briraria.Platform.Storage.IDbContext)context).AsQueryable(inventorySharedDocPkRecords);
+      var pksAsQueryable = context.AsQueryable(inventorySharedDocPkRecords);
 
       // Uses a semi-join (Any) rather than a join, so each matching row is returned once even if
       // the same key pair appears twice in the input; both parts of the key must match.
@@ -69,7 +69,7 @@ namespace Briraria.Delo.Platform.Storage.Model {
       this IDataContext context,
       IEnumerable<KeyRecord<long>> packItemsPkRecords
     ) {
-      var pksAsQueryable = ((Briraria.Platform.Storage.IDbContext)context).AsQueryable(packItemsPkRecords);
+      var pksAsQueryable = context.AsQueryable(packItemsPkRecords);
 
       // Duplicate keys do not repeat rows here, unlike the SelectMany joins above.
       return context.PackItems

@@ -16,7 +16,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             // query; the extension's own namespace names it as a table-valued-parameter operation.
             // The cast assumes every IDataContext passed here is also an IDbContext, otherwise it
             // throws InvalidCastException.
-            IQueryable<KeyRecord<long>> pksAsQueryable = ((IDbContext)context).AsQueryable(srchGroupPkRecords, null);
+            IQueryable<KeyRecord<long>> pksAsQueryable = context.AsQueryable(srchGroupPkRecords, null);
             IQueryable<Briraria.Delo.Platform.Storage.Model.IUserSrchGroup> queryable = context.UserSrchGroups;
 
             // The result is a query that has not run yet: the key sequence and the table are
@@ -47,7 +47,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             this Briraria.Delo.Platform.Storage.Model.IDataContext context,
             IEnumerable<KeyRecord<long, long>> srchGroupItemPkRecords)
         {
-            IQueryable<KeyRecord<long, long>> pksAsQueryable = ((IDbContext)context).AsQueryable(srchGroupItemPkRecords, null);
+            IQueryable<KeyRecord<long, long>> pksAsQueryable = context.AsQueryable(srchGroupItemPkRecords, null);
             IQueryable<Briraria.Delo.Platform.Storage.Model.ISrchGroupItem> queryable = context.SrchGroupItems;
 
             // Both parts of the composite key must match the same key record; for example, the
@@ -88,7 +88,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             this Briraria.Delo.Platform.Storage.Model.IDataContext context,
             IEnumerable<KeyRecord<long, long>> userSrchGroupPkRecords)
         {
-            IQueryable<KeyRecord<long, long>> pksAsQueryable = ((IDbContext)context).AsQueryable(userSrchGroupPkRecords, null);
+            IQueryable<KeyRecord<long, long>> pksAsQueryable = context.AsQueryable(userSrchGroupPkRecords, null);
             IQueryable<Briraria.Delo.Platform.Storage.Model.IUserSrchGroup> queryable = context.UserSrchGroups;
 
             // Matches assignments on the pair of group and user, so a user's link to one group is
@@ -130,7 +130,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             this Briraria.Delo.Platform.Storage.Model.IDataContext context,
             IEnumerable<KeyRecord<long>> srchViewPkRecords)
         {
-            IQueryable<KeyRecord<long>> pksAsQueryable = ((IDbContext)context).AsQueryable(srchViewPkRecords, null);
+            IQueryable<KeyRecord<long>> pksAsQueryable = context.AsQueryable(srchViewPkRecords, null);
             IQueryable<Briraria.Delo.Platform.Storage.Model.ISrchRequest> queryable = context.SrchRequests;
 
             return queryable.Where(c => pksAsQueryable.Any(k => c.IsnView == k.Item1));
@@ -155,7 +155,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             this Briraria.Delo.Platform.Storage.Model.IDataContext context,
             IEnumerable<KeyRecord<long>> srchViewPkRecords)
         {
-            IQueryable<KeyRecord<long>> pksAsQueryable = ((IDbContext)context).AsQueryable(srchViewPkRecords, null);
+            IQueryable<KeyRecord<long>> pksAsQueryable = context.AsQueryable(srchViewPkRecords, null);
             IQueryable<Briraria.Delo.Platform.Storage.Model.ISrchViewDesc> queryable = context.SrchViewDescs;
 
             return queryable.Where(c => pksAsQueryable.Any(k => c.IsnView == k.Item1));

@@ -21,7 +21,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             var pksAsQueryable = context.AsQueryable(srchCategoryPkRecords);
             // A category whose IsnNode is null never matches, because comparing null with a key
             // value in the database is never true.
-            return context.SrchCategories.Where(c => pksAsQueryable.Any(k => c.IsnNode == ((Nullable<long>)k.Item1)));
+            return context.SrchCategories.Where(c => pksAsQueryable.Any(k => c.IsnNode == k.Item1));
         }
         public static IQueryable<ISrchCategory> ParentNode_Queryable_Of(this IDataContext context, IEnumerable<ISrchCategory> parents)
         {
@@ -36,7 +36,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             var pksAsQueryable = context.AsQueryable(srchCategoryPkRecords);
             // Categories with a null IsnHighNode never match, so top-level categories are not
             // returned by this lookup.
-            return context.SrchCategories.Where(c => pksAsQueryable.Any(k => c.IsnHighNode == ((Nullable<long>)k.Item1)));
+            return context.SrchCategories.Where(c => pksAsQueryable.Any(k => c.IsnHighNode == k.Item1));
         }
         public static IQueryable<ISrchCategory> ChildNodes_Queryable_Of(this IDataContext context, IEnumerable<ISrchCategory> parents)
         {
@@ -49,7 +49,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         public static IQueryable<ISrchCritery> SrchCritery_Queryable_By_IsnCritery(this IDataContext context, IEnumerable<KeyRecord<long> > srchCriteryPkRecords)
         {
             var pksAsQueryable = context.AsQueryable(srchCriteryPkRecords);
-            return context.SrchCriteries.Where(c => pksAsQueryable.Any(k => c.IsnCritery == ((Nullable<long>)k.Item1)));
+            return context.SrchCriteries.Where(c => pksAsQueryable.Any(k => c.IsnCritery == k.Item1));
         }
 
         public static IQueryable<ISrchReqDesc> SrchReqDesc_Queryable_By_CriteryNameAndIsnRequest(this IDataContext context, IEnumerable<KeyRecord<string,long> > srchReqDescPkRecords)
@@ -57,7 +57,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             var pksAsQueryable = context.AsQueryable(srchReqDescPkRecords);
             // Both parts of the key must match in the same record; a row matching the name of one
             // record and the request of another is not returned.
-            return context.SrchReqDescs.Where(c => pksAsQueryable.Any(k => c.CriteryName == k.Item1 && c.IsnRequest == ((Nullable<long>)k.Item2)));
+            return context.SrchReqDescs.Where(c => pksAsQueryable.Any(k => c.CriteryName == k.Item1 && c.IsnRequest == k.Item2));
         }
         public static IQueryable<ISrchRequest> SrchRequest_Queryable_Of(this IDataContext context, IEnumerable<ISrchReqDesc> parents)
         {
@@ -70,7 +70,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         public static IQueryable<ISrchView> SrchView_Queryable_By_IsnView(this IDataContext context, IEnumerable<KeyRecord<long> > srchViewPkRecords)
         {
             var pksAsQueryable = context.AsQueryable(srchViewPkRecords);
-            return context.SrchViews.Where(c => pksAsQueryable.Any(k => c.IsnView == ((Nullable<long>)k.Item1)));
+            return context.SrchViews.Where(c => pksAsQueryable.Any(k => c.IsnView == k.Item1));
         }
         public static IQueryable<ISrchView> SrchView_Queryable_Of(this IDataContext context, IEnumerable<ISrchRequest> parents)
         {
@@ -83,7 +83,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         public static IQueryable<IEvntObserved> EvntObserved_Queryable_By_IsnRequest(this IDataContext context, IEnumerable<KeyRecord<long> > srchRequestPkRecords)
         {
             var pksAsQueryable = context.AsQueryable(srchRequestPkRecords);
-            return context.EvntObserveds.Where(c => pksAsQueryable.Any(k => c.IsnRequest == ((Nullable<long>)k.Item1)));
+            return context.EvntObserveds.Where(c => pksAsQueryable.Any(k => c.IsnRequest == k.Item1));
         }
         public static IQueryable<IEvntObserved> EvntObserveds_Queryable_Of(this IDataContext context, IEnumerable<ISrchRequest> parents)
         {

@@ -20,13 +20,13 @@ namespace Briraria.Delo.Platform.Storage.Model
             var statusReplyClPkRecordsAsQueryable = context.AsQueryable(statusReplyClPkRecords);
             var joined = from pk in statusReplyClPkRecordsAsQueryable
                          from attached in context.StatusReplyCls
-                             .Where(entity => (long?)pk.Item1 == entity.IsnLclassif)
+                             .Where(entity => pk.Item1 == entity.IsnLclassif)
                          select new JoinResult<KeyRecord<long>, IStatusReplyCl> { Left = pk, Right = attached };
             // Associations refer to their object by text, so the match is built as "ISN#" followed
             // by the classifier's IsnLclassif, restricted to ObjectName "STATUS_REPLY_CL"; a key
             // of 42 matches ObjectId "ISN#42".
             return joined.SelectMany(joinResult => context.SevAssociations
-                .Where(a => a.ObjectId == ("ISN#" + (object)joinResult.Right.IsnLclassif) &&
+                .Where(a => a.ObjectId == ("ISN#" + joinResult.Right.IsnLclassif) &&
                     a.ObjectName == "STATUS_REPLY_CL"));
         }
         public static IQueryable<ISttext> Sttext_Queryable_By_IsnSttext(this IDataContext context, IEnumerable<KeyRecord<long>> sttextPkRecords)
@@ -36,14 +36,14 @@ namespace Briraria.Delo.Platform.Storage.Model
             var pksAsQueryable = context.AsQueryable(sttextPkRecords);
             return context.Sttexts
                 .Where(c =>
-                    pksAsQueryable.Any(k => c.IsnSttext == (long?)k.Item1));
+                    pksAsQueryable.Any(k => c.IsnSttext == k.Item1));
         }
         public static IQueryable<ISttextList> SttextList_Queryable_By_IsnSttextList(this IDataContext context, IEnumerable<KeyRecord<long>> sttextListPkRecords)
         {
             var pksAsQueryable = context.AsQueryable(sttextListPkRecords);
             return context.SttextLists
                 .Where(c =>
-                    pksAsQueryable.Any(k => c.IsnSttextList == (long?)k.Item1));
+                    pksAsQueryable.Any(k => c.IsnSttextList == k.Item1));
         }
         public static IQueryable<ISttextList> SttextList_Queryable_Of(this IDataContext context, IEnumerable<ISttext> parents)
         {
@@ -56,7 +56,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             var pksAsQueryable = context.AsQueryable(sttextControlPkRecords);
             return context.SttextControls
                 .Where(c =>
-                    pksAsQueryable.Any(k => c.ControlId == k.Item1 && c.IsnUser == (long?)k.Item2));
+                    pksAsQueryable.Any(k => c.ControlId == k.Item1 && c.IsnUser == k.Item2));
         }
         /// <summary>
         /// Controls with no IsnSttextList are skipped, because a null cannot become a key.

@@ -25,7 +25,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         {
             // The keys are handed to the database as a table-valued set, so the query matches the
             // whole batch in one round trip rather than one query per key.
-            var pksAsQueryable = TvpOperationsDbContextExtensions.AsQueryable((IDbContext)context, userFilesecurPkRecords);
+            var pksAsQueryable = TvpOperationsDbContextExtensions.AsQueryable(context, userFilesecurPkRecords);
 
             // A row matches only when both of its key columns equal the same key record; matching
             // each column against the set separately could pair values from different records.
@@ -65,12 +65,12 @@ namespace Briraria.Delo.Platform.Storage.Model
 
         public static IQueryable<Briraria.Delo.Platform.Storage.Model.IRefFile> RefFiles_Queryable_By_UserAuditIsnEvent(this IDataContext context, IEnumerable<KeyRecord<long>> userAuditPkRecords)
         {
-            var pksAsQueryable = TvpOperationsDbContextExtensions.AsQueryable((IDbContext)context, userAuditPkRecords);
+            var pksAsQueryable = TvpOperationsDbContextExtensions.AsQueryable(context, userAuditPkRecords);
 
             // Only file links whose type code is 8 are returned; links of other types attached to
             // the same event are left out.
             return context.RefFiles
-                .Where(c => pksAsQueryable.Any(k => c.IsnObject == k.Item1) && c.RefFileType == (long)8);
+                .Where(c => pksAsQueryable.Any(k => c.IsnObject == k.Item1) && c.RefFileType == 8);
         }
 
         public static IQueryable<Briraria.Delo.Platform.Storage.Model.IRefFile> RefFiles_Queryable_Of(this IDataContext context, IEnumerable<Briraria.Delo.Platform.Storage.Model.IUserAudit> parents)
@@ -85,7 +85,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 
         public static IQueryable<Briraria.Delo.Platform.Storage.Model.IUserCabinet> UserCabinet_Queryable_By_IsnCabinetAndIsnLclassif(this IDataContext context, IEnumerable<KeyRecord<long, long>> userCabinetPkRecords)
         {
-            var pksAsQueryable = TvpOperationsDbContextExtensions.AsQueryable((IDbContext)context, userCabinetPkRecords);
+            var pksAsQueryable = TvpOperationsDbContextExtensions.AsQueryable(context, userCabinetPkRecords);
 
             return context.UserCabinets
                 .Where(c => pksAsQueryable.Any(k => c.IsnCabinet == k.Item1 && c.IsnLclassif == k.Item2));
@@ -111,7 +111,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 
         public static IQueryable<Briraria.Delo.Platform.Storage.Model.IUserCardDocgroup> UserCardDocgroup_Queryable_By_DueAndDueCardAndFuncNumAndIsnLclassif(this IDataContext context, IEnumerable<KeyRecord<string, string, long, long>> userCardDocgroupPkRecords)
         {
-            var pksAsQueryable = TvpOperationsDbContextExtensions.AsQueryable((IDbContext)context, userCardDocgroupPkRecords);
+            var pksAsQueryable = TvpOperationsDbContextExtensions.AsQueryable(context, userCardDocgroupPkRecords);
 
             // All four key columns must match within one record, and string keys are compared as
             // the database compares them.

@@ -25,7 +25,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             // the database query rather than in memory; this needs context to implement IDbContext
             // or the cast throws.
             var pksAsQueryable =
-                ((IDbContext)context)
+                context
                 .AsQueryable(userCardPkRecords);
 
             // The query is deferred: userCardPkRecords is read when the result is enumerated, not
@@ -67,7 +67,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         public static IQueryable<IUserCertProfile> UserCertProfile_Queryable_By_IsnCertProfile(this IDataContext context, IEnumerable<KeyRecord<Int64>> userCertProfilePkRecords)
         {
             var pksAsQueryable =
-                ((IDbContext)context)
+                context
                 .AsQueryable(userCertProfilePkRecords);
 
             return context.UserCertProfiles.Where(c => pksAsQueryable.Any(k => k.Item1 == c.IsnCertProfile));
@@ -106,7 +106,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         public static IQueryable<IUserDocgroupAccess> UserDocgroupAccess_Queryable_By_DueAndIsnLclassif(this IDataContext context, IEnumerable<KeyRecord<String, Int64>> userDocgroupAccessPkRecords)
         {
             var pksAsQueryable =
-                ((IDbContext)context)
+                context
                 .AsQueryable(userDocgroupAccessPkRecords);
 
             return context.UserDocgroupAccesses.Where(c => pksAsQueryable.Any(k => k.Item1 == c.Due && k.Item2 == c.IsnLclassif));
@@ -146,7 +146,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         public static IQueryable<IUserEditOrgType> UserEditOrgType_Queryable_By_IsnOrgTypeAndIsnUser(this IDataContext context, IEnumerable<KeyRecord<Int64, Int64>> userEditOrgTypePkRecords)
         {
             var pksAsQueryable =
-                ((IDbContext)context)
+                context
                 .AsQueryable(userEditOrgTypePkRecords);
 
             return context.UserEditOrgTypes.Where(c => pksAsQueryable.Any(k => k.Item1 == c.IsnOrgType && k.Item2 == c.IsnUser));

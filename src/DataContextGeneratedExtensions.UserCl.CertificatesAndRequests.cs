@@ -23,7 +23,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             // The key is cast to long? to compare with the nullable IsnUser column. Rows whose
             // IsnUser is null never match. Because Any is used, a row is returned once even if its
             // key appears several times in the input, and an empty key set returns no rows.
-            return _.Where(c => pksAsQueryable.Any(k => c.IsnUser == (long?)k.Item1));
+            return _.Where(c => pksAsQueryable.Any(k => c.IsnUser == k.Item1));
         }
         
         public static IQueryable<IUserCertificate> UserCertificates_Queryable_Of(this IDataContext context, IEnumerable<IUserCl> parents)
@@ -45,7 +45,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 
             // The same nullable comparison as for certificates: rows with a null IsnLclassif are
             // never returned.
-            return _.Where(c => pksAsQueryable.Any(k => c.IsnLclassif == (long?)k.Item1));
+            return _.Where(c => pksAsQueryable.Any(k => c.IsnLclassif == k.Item1));
         }
         
         public static IQueryable<IUserDocgroupAccess> UserDocgroupAccesses_Queryable_Of(this IDataContext context, IEnumerable<IUserCl> parents)
@@ -60,7 +60,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             var pksAsQueryable = context.AsQueryable(userClPkRecords);
             var _ = context.UserEditOrgTypes;
 
-            return _.Where(c => pksAsQueryable.Any(k => c.IsnUser == (long?)k.Item1));
+            return _.Where(c => pksAsQueryable.Any(k => c.IsnUser == k.Item1));
         }
         
         public static IQueryable<IUserEditOrgType> UserEditOrgTypes_Queryable_Of(this IDataContext context, IEnumerable<IUserCl> parents)
@@ -77,7 +77,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             var pksAsQueryable = context.AsQueryable(userClPkRecords);
             var _ = context.UserHistories;
 
-            return _.Where(c => pksAsQueryable.Any(k => c.IsnLclassif == (long?)k.Item1));
+            return _.Where(c => pksAsQueryable.Any(k => c.IsnLclassif == k.Item1));
         }
         
         public static IQueryable<IUserHistory> UserHistories_Queryable_Of(this IDataContext context, IEnumerable<IUserCl> parents)
@@ -92,7 +92,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             var pksAsQueryable = context.AsQueryable(userClPkRecords);
             var _ = context.UserOrganizs;
 
-            return _.Where(c => pksAsQueryable.Any(k => c.IsnLclassif == (long?)k.Item1));
+            return _.Where(c => pksAsQueryable.Any(k => c.IsnLclassif == k.Item1));
         }
         
         public static IQueryable<IUserOrganiz> UserOrganizs_Queryable_Of(this IDataContext context, IEnumerable<IUserCl> parents)
@@ -107,7 +107,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             var pksAsQueryable = context.AsQueryable(userClPkRecords);
             var _ = context.UserRequests;
 
-            return _.Where(c => pksAsQueryable.Any(k => c.IsnUser == (long?)k.Item1));
+            return _.Where(c => pksAsQueryable.Any(k => c.IsnUser == k.Item1));
         }
         
         public static IQueryable<IUserRequest> UserRequests_Queryable_Of(this IDataContext context, IEnumerable<IUserCl> parents)

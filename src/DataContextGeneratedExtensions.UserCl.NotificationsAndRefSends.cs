@@ -24,7 +24,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             // The key set is turned into a server-side queryable so the filter below runs as a
             // single database query instead of loading keys into memory; an empty set yields no
             // rows.
-            var pksAsQueryable = ((IDbContext)context).AsQueryable(userClPkRecords);
+            var pksAsQueryable = context.AsQueryable(userClPkRecords);
             var result = context.NewRecordCabinets
                 .Where(c => pksAsQueryable.Any(k => c.IsnUser == k.Item1));
             return result;
@@ -48,7 +48,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 
         public static IQueryable<INtfyEvent> NtfyEvent_Queryable_By_IsnUser(this IDataContext context, IEnumerable<KeyRecord<long>> userClPkRecords)
         {
-            var pksAsQueryable = ((IDbContext)context).AsQueryable(userClPkRecords);
+            var pksAsQueryable = context.AsQueryable(userClPkRecords);
             var result = context.NtfyEvents
                 .Where(c => pksAsQueryable.Any(k => c.IsnUser == k.Item1));
             return result;
@@ -65,7 +65,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 
         public static IQueryable<INtfyUserEmail> NtfyUserEmail_Queryable_By_IsnUser(this IDataContext context, IEnumerable<KeyRecord<long>> userClPkRecords)
         {
-            var pksAsQueryable = ((IDbContext)context).AsQueryable(userClPkRecords);
+            var pksAsQueryable = context.AsQueryable(userClPkRecords);
             var result = context.NtfyUserEmails
                 .Where(c => pksAsQueryable.Any(k => c.IsnUser == k.Item1));
             return result;
@@ -86,7 +86,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         /// </summary>
         public static IQueryable<IRefSend> RefSend_Queryable_By_IsnSenduser(this IDataContext context, IEnumerable<KeyRecord<long>> userClPkRecords)
         {
-            var pksAsQueryable = ((IDbContext)context).AsQueryable(userClPkRecords);
+            var pksAsQueryable = context.AsQueryable(userClPkRecords);
             var result = context.RefSends
                 .Where(c => pksAsQueryable.Any(k => c.IsnSenduser == k.Item1));
             return result;
@@ -107,7 +107,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         /// </summary>
         public static IQueryable<IRefSend> RefSend_Queryable_By_InsWho(this IDataContext context, IEnumerable<KeyRecord<long>> userClPkRecords)
         {
-            var pksAsQueryable = ((IDbContext)context).AsQueryable(userClPkRecords);
+            var pksAsQueryable = context.AsQueryable(userClPkRecords);
             var result = context.RefSends
                 .Where(c => pksAsQueryable.Any(k => c.InsWho == k.Item1));
             return result;
@@ -128,7 +128,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         /// </summary>
         public static IQueryable<IRefSend> RefSend_Queryable_By_UpdWho(this IDataContext context, IEnumerable<KeyRecord<long>> userClPkRecords)
         {
-            var pksAsQueryable = ((IDbContext)context).AsQueryable(userClPkRecords);
+            var pksAsQueryable = context.AsQueryable(userClPkRecords);
             var result = context.RefSends
                 .Where(c => pksAsQueryable.Any(k => c.UpdWho == k.Item1));
             return result;

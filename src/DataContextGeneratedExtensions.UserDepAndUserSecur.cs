@@ -16,7 +16,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             var pksAsQueryable = context.AsQueryable(userDepPkRecords);
 
             return context.UserDeps
-                .Where(c => pksAsQueryable.Any(k => c.Due == k.Item1 && c.FuncNum == (long?)k.Item2 && c.IsnLclassif == (long?)k.Item3));
+                .Where(c => pksAsQueryable.Any(k => c.Due == k.Item1 && c.FuncNum == k.Item2 && c.IsnLclassif == k.Item3));
         }
         // </auto-generated>
 
@@ -36,7 +36,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             var pksAsQueryable = context.AsQueryable(userSecurPkRecords);
 
             return context.UserSecurs
-                .Where(c => pksAsQueryable.Any(k => c.IsnLclassif == (long?)k.Item1 && c.Securlevel == (long?)k.Item2));
+                .Where(c => pksAsQueryable.Any(k => c.IsnLclassif == k.Item1 && c.Securlevel == k.Item2));
         }
         // </auto-generated>
 
@@ -56,7 +56,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             var pksAsQueryable = context.AsQueryable(sharedDocExecFirstViewPkRecords);
 
             return context.SharedDocExecFirstViews
-                .Where(c => pksAsQueryable.Any(k => c.IsnDoc == (long?)k.Item1 && c.KindDoc == (long?)k.Item2));
+                .Where(c => pksAsQueryable.Any(k => c.IsnDoc == k.Item1 && c.KindDoc == k.Item2));
         }
         // </auto-generated>
 

@@ -29,7 +29,7 @@ public static partial class DataContextGeneratedExtensions
 		var pksAsQueryable = context.AsQueryable(wapiSessionPkRecords);
 		// The key is cast to Int64? so it can be compared with the nullable IslSid column; rows
 		// whose IslSid is null never match.
-		return context.WapiSessions.Where(c => pksAsQueryable.Any(k => c.IslSid == (Int64?)k.Item1));
+		return context.WapiSessions.Where(c => pksAsQueryable.Any(k => c.IslSid == k.Item1));
 	}
 
 	public static IQueryable<IUserCl> UserCl_Queryable_Of(this IDataContext context, IEnumerable<IWapiSession> parents)
@@ -42,7 +42,7 @@ public static partial class DataContextGeneratedExtensions
 	public static IQueryable<IWapiSessionStore> WapiSessionStore_Queryable_By_IslSid(this IDataContext context, IEnumerable<KeyRecord<Int64>> wapiSessionPkRecords)
 	{
 		var pksAsQueryable = context.AsQueryable(wapiSessionPkRecords);
-		return context.WapiSessionStores.Where(c => pksAsQueryable.Any(k => c.IslSid == (Int64?)k.Item1));
+		return context.WapiSessionStores.Where(c => pksAsQueryable.Any(k => c.IslSid == k.Item1));
 	}
 	public static IQueryable<IWapiSessionStore> WapiSessionStores_Queryable_Of(this IDataContext context, IEnumerable<IWapiSession> parents)
 	{
@@ -56,7 +56,7 @@ public static partial class DataContextGeneratedExtensions
 		var pksAsQueryable = context.AsQueryable(wapiSessionStorePkRecords);
 		// Both parts of the key must match on the same row. A session id paired with another
 		// session's ValueId finds nothing.
-		return context.WapiSessionStores.Where(c => pksAsQueryable.Any(k => c.IslSid == (Int64?)k.Item1 && c.ValueId == k.Item2));
+		return context.WapiSessionStores.Where(c => pksAsQueryable.Any(k => c.IslSid == k.Item1 && c.ValueId == k.Item2));
 	}
 
 	public static IQueryable<IWapiSession> WapiSession_Queryable_Of(this IDataContext context, IEnumerable<IWapiSessionStore> parents)
@@ -94,7 +94,7 @@ public static partial class DataContextGeneratedExtensions
 	public static IQueryable<IRefFile> RefFile_Queryable_By_IsnFileType(this IDataContext context, IEnumerable<KeyRecord<Int64>> fileTypeClPkRecords)
 	{
 		var pksAsQueryable = context.AsQueryable(fileTypeClPkRecords);
-		return context.RefFiles.Where(c => pksAsQueryable.Any(k => c.IsnFileType == (Int64?)k.Item1));
+		return context.RefFiles.Where(c => pksAsQueryable.Any(k => c.IsnFileType == k.Item1));
 	}
 	public static IQueryable<IRefFile> RefFiles_Queryable_Of(this IDataContext context, IEnumerable<IFileTypeCl> parents)
 	{
