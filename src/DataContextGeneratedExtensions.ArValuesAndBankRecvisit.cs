@@ -23,8 +23,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 			var pksAsQueryable = context.AsQueryable(arPrjValuePkRecords);
 			// The query is only built here and runs when the caller enumerates it, so the key
 			// sequence must still be valid at that time.
-			var result = context.ArPrjValues.Where(c => pksAsQueryable.Any(k => c.IsnPrj == k.Item1));
-			return result;
+			return context.ArPrjValues.Where(c => pksAsQueryable.Any(k => c.IsnPrj == k.Item1));
 		}
 
 		/// <summary>
@@ -61,8 +60,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 		public static IQueryable<IArValueList> ArValueList_Queryable_By_IsnArValueList(this IDataContext context, IEnumerable<KeyRecord<long>> arValueListPkRecords)
 		{
 			var pksAsQueryable = context.AsQueryable(arValueListPkRecords);
-			var result = context.ArValueLists.Where(c => pksAsQueryable.Any(k => c.IsnArValueList == k.Item1));
-			return result;
+			return context.ArValueLists.Where(c => pksAsQueryable.Any(k => c.IsnArValueList == k.Item1));
 		}
 
 		/// <summary>
@@ -85,8 +83,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 		public static IQueryable<IBankRecvisit> BankRecvisit_Queryable_By_IsnBankRecv(this IDataContext context, IEnumerable<KeyRecord<long>> bankRecvisitPkRecords)
 		{
 			var pksAsQueryable = context.AsQueryable(bankRecvisitPkRecords);
-			var result = context.BankRecvisits.Where(c => pksAsQueryable.Any(k => c.IsnBankRecv == k.Item1));
-			return result;
+			return context.BankRecvisits.Where(c => pksAsQueryable.Any(k => c.IsnBankRecv == k.Item1));
 		}
 
 		/// <summary>
@@ -116,8 +113,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 			// A row matches only when all three key parts equal one key record; matching each part
 			// against different records is never allowed, so a date, id and post index taken from
 			// separate keys give no row.
-			var result = context.BarCodeSupports.Where(c => pksAsQueryable.Any(k => c.FirstDay == k.Item1 && c.IsnBarCodeSupport == k.Item2 && c.PostIndex == k.Item3));
-			return result;
+			return context.BarCodeSupports.Where(c => pksAsQueryable.Any(k => c.FirstDay == k.Item1 && c.IsnBarCodeSupport == k.Item2 && c.PostIndex == k.Item3));
 		}
 
 		/// <summary>
@@ -128,8 +124,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 		public static IQueryable<IBufFolder> BufFolder_Queryable_By_IsnFolder(this IDataContext context, IEnumerable<KeyRecord<long>> bufFolderPkRecords)
 		{
 			var pksAsQueryable = context.AsQueryable(bufFolderPkRecords);
-			var result = context.BufFolders.Where(c => pksAsQueryable.Any(k => c.IsnFolder == k.Item1));
-			return result;
+			return context.BufFolders.Where(c => pksAsQueryable.Any(k => c.IsnFolder == k.Item1));
 		}
 
 		/// <summary>
@@ -142,8 +137,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 			var pksAsQueryable = context.AsQueryable(bufFolderPkRecords);
 			// This matches messages by their folder key, not by a key of their own, so one folder
 			// key returns every message in that folder; a folder with no messages adds nothing.
-			var result = context.BufMessages.Where(c => pksAsQueryable.Any(k => c.IsnFolder == k.Item1));
-			return result;
+			return context.BufMessages.Where(c => pksAsQueryable.Any(k => c.IsnFolder == k.Item1));
 		}
 
 	}

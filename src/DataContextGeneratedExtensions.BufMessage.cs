@@ -18,8 +18,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             var pksAsQueryable = context.AsQueryable(bufMessagePkRecords);
             // Only rows whose RefFileType is 9 are returned, and IsnObject is matched against the
             // buffered message key; an empty key set yields no rows.
-            var query = from c in context.RefFiles where pksAsQueryable.Any(k => c.IsnObject == k.Item1) && c.RefFileType == 9 select c;
-            return query;
+            return from c in context.RefFiles where pksAsQueryable.Any(k => c.IsnObject == k.Item1) && c.RefFileType == 9 select c;
         }
 
         /// <summary>
@@ -30,8 +29,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             // Messages with a null IsnMessage have no key and are dropped, and duplicate keys pass
             // through as they are.
             var keys = parents.Where(entity => (entity.IsnMessage != null)).Select(entity => new KeyRecord<long>(entity.IsnMessage.Value));
-            var query = context.RefFiles_Queryable_By_BufMessageIsnMessage(keys);
-            return query;
+            return context.RefFiles_Queryable_By_BufMessageIsnMessage(keys);
         }
 
         /// <summary>

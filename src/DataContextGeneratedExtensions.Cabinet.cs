@@ -23,8 +23,7 @@ public static partial class DataContextGeneratedExtensions
         var pksAsQueryable = context.AsQueryable(caCategoryPkRecords);
         // Nothing runs until the caller enumerates the result, so the key batch must stay valid
         // until then; an empty batch returns no rows.
-        var query = context.CaCategories.Where(c => pksAsQueryable.Any(k => c.IsnCaCategory == k.Item1));
-        return query;
+        return context.CaCategories.Where(c => pksAsQueryable.Any(k => c.IsnCaCategory == k.Item1));
     }
 }
 
@@ -39,8 +38,7 @@ public static partial class DataContextGeneratedExtensions
     public static IQueryable<IEdsCategoryCl> EdsCategoryCl_Queryable_By_IsnLclassif(this IDataContext context, IEnumerable<KeyRecord<long>> edsCategoryClPkRecords)
     {
         var pksAsQueryable = context.AsQueryable(edsCategoryClPkRecords);
-        var query = context.EdsCategoryCls.Where(c => pksAsQueryable.Any(k => c.IsnLclassif == k.Item1));
-        return query;
+        return context.EdsCategoryCls.Where(c => pksAsQueryable.Any(k => c.IsnLclassif == k.Item1));
     }
 }
 
@@ -68,8 +66,7 @@ public static partial class DataContextGeneratedExtensions
     public static IQueryable<ICabinet> Cabinet_Queryable_By_IsnCabinet(this IDataContext context, IEnumerable<KeyRecord<long>> cabinetPkRecords)
     {
         var pksAsQueryable = context.AsQueryable(cabinetPkRecords);
-        var query = context.Cabinets.Where(c => pksAsQueryable.Any(k => c.IsnCabinet == k.Item1));
-        return query;
+        return context.Cabinets.Where(c => pksAsQueryable.Any(k => c.IsnCabinet == k.Item1));
     }
 }
 
@@ -98,8 +95,7 @@ public static partial class DataContextGeneratedExtensions
     public static IQueryable<IFolder> Folder_Queryable_By_IsnCabinet(this IDataContext context, IEnumerable<KeyRecord<long>> cabinetPkRecords)
     {
         var pksAsQueryable = context.AsQueryable(cabinetPkRecords);
-        var query = context.Folders.Where(c => pksAsQueryable.Any(k => c.IsnCabinet == k.Item1));
-        return query;
+        return context.Folders.Where(c => pksAsQueryable.Any(k => c.IsnCabinet == k.Item1));
     }
 }
 
@@ -127,8 +123,7 @@ public static partial class DataContextGeneratedExtensions
     public static IQueryable<INewRecordCabinet> NewRecordCabinet_Queryable_By_IsnCabinet(this IDataContext context, IEnumerable<KeyRecord<long>> cabinetPkRecords)
     {
         var pksAsQueryable = context.AsQueryable(cabinetPkRecords);
-        var query = context.NewRecordCabinets.Where(c => pksAsQueryable.Any(k => c.IsnCabinet == k.Item1));
-        return query;
+        return context.NewRecordCabinets.Where(c => pksAsQueryable.Any(k => c.IsnCabinet == k.Item1));
     }
 }
 
@@ -155,8 +150,7 @@ public static partial class DataContextGeneratedExtensions
     public static IQueryable<IUserCabinet> UserCabinet_Queryable_By_IsnCabinet(this IDataContext context, IEnumerable<KeyRecord<long>> cabinetPkRecords)
     {
         var pksAsQueryable = context.AsQueryable(cabinetPkRecords);
-        var query = context.UserCabinets.Where(c => pksAsQueryable.Any(k => c.IsnCabinet == k.Item1));
-        return query;
+        return context.UserCabinets.Where(c => pksAsQueryable.Any(k => c.IsnCabinet == k.Item1));
     }
 }
 

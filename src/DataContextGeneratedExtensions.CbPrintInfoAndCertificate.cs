@@ -62,8 +62,7 @@ namespace Briraria.Delo.Platform.Storage.Model
                 .Select(entity => new KeyRecord<long>(entity.IsnOwner.Value));
             // pkRecords is still a lazy sequence over parents. It is enumerated when the lookup
             // consumes it, so changes to parents before that point are reflected.
-            var department = context.Department_Queryable_By_IsnNode(pkRecords);
-            return department;
+            return context.Department_Queryable_By_IsnNode(pkRecords);
         }
         /// <summary>
         /// Создает запрос Организация-классификатор (CL_ORGANIZ, ORG) для записей Объект печатной формы (CB_PRINT_INFO, CB_PRINT_INFO)
@@ -78,8 +77,7 @@ namespace Briraria.Delo.Platform.Storage.Model
                 .Where(p => p.OwnerKind == 106L)
                 .Where(entity => entity.IsnOwner != null)
                 .Select(entity => new KeyRecord<long>(entity.IsnOwner.Value));
-            var organizCl = context.OrganizCl_Queryable_By_IsnNode(pkRecords);
-            return organizCl;
+            return context.OrganizCl_Queryable_By_IsnNode(pkRecords);
         }
         /// <summary>
         /// Создает запрос Должностное лицо / Контактное лицо (CONTACT, CONTACT) для записей Объект печатной формы (CB_PRINT_INFO, CB_PRINT_INFO)
@@ -93,8 +91,7 @@ namespace Briraria.Delo.Platform.Storage.Model
                 .Where(p => p.OwnerKind == 630L)
                 .Where(entity => entity.IsnOwner != null)
                 .Select(entity => new KeyRecord<long>(entity.IsnOwner.Value));
-            var contact = context.Contact_Queryable_By_IsnContact(pkRecords);
-            return contact;
+            return context.Contact_Queryable_By_IsnContact(pkRecords);
         }
         /// <summary>
         /// Создает запрос Личность (CITIZEN, CITIZEN) для записей Объект печатной формы (CB_PRINT_INFO, CB_PRINT_INFO)
@@ -108,8 +105,7 @@ namespace Briraria.Delo.Platform.Storage.Model
                 .Where(p => p.OwnerKind == 109L)
                 .Where(entity => entity.IsnOwner != null)
                 .Select(entity => new KeyRecord<long>(entity.IsnOwner.Value));
-            var citizen = context.Citizen_Queryable_By_IsnCitizen(pkRecords);
-            return citizen;
+            return context.Citizen_Queryable_By_IsnCitizen(pkRecords);
         }
         #endregion
         #region Generated Queryable Extensions - Part 1
@@ -151,8 +147,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             // keys that collapse in the Any() lookup.
             var pkRecords = parents
                 .Select(entity => new KeyRecord<long>(entity.IsnCertificate));
-            var certificate = context.Certificate_Queryable_By_IsnCertificate(pkRecords);
-            return certificate;
+            return context.Certificate_Queryable_By_IsnCertificate(pkRecords);
         }
         #endregion
         #region Generated Queryable Extensions - Part 1
@@ -186,8 +181,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             var pkRecords = parents
                 .Where(entity => entity.IsnUser != null)
                 .Select(entity => new KeyRecord<long>(entity.IsnUser.Value));
-            var userCl = context.UserCl_Queryable_By_IsnLclassif(pkRecords);
-            return userCl;
+            return context.UserCl_Queryable_By_IsnLclassif(pkRecords);
         }
         #endregion
 
@@ -205,8 +199,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             var pkRecords = parents
                 .Where(entity => entity.IsnAddrCategory != null)
                 .Select(entity => new KeyRecord<long>(entity.IsnAddrCategory.Value));
-            var addrCategoryCl = context.AddrCategoryCl_Queryable_By_IsnLclassif(pkRecords);
-            return addrCategoryCl;
+            return context.AddrCategoryCl_Queryable_By_IsnLclassif(pkRecords);
         }
         #endregion
     }

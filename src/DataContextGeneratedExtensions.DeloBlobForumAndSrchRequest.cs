@@ -52,8 +52,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             // expects an expression tree as its predicate, not a compiled delegate.
             var body = Expression.Call(method: containsMethod, arguments: new Expression[] { Expression.PropertyOrField(Expression.Constant(new { pksAsQueryable }), nameof(pksAsQueryable)), Expression.Quote(Expression.Lambda<Func<KeyRecord<long>, bool>>(Expression.Equal(Expression.Property(parameterExpression, typeof(IDeloBlobContents).GetProperty(nameof(IDeloBlobContents.IsnBlob))), Expression.Convert(Expression.Property(argument3, typeof(KeyRecord<long>).GetProperty(nameof(KeyRecord<long>.Item1))), typeof(long?))), argument3)) });
             var lambda = Expression.Lambda<Func<IDeloBlobContents, bool>>(body, parameterExpression);
-            var resultQueryable = System.Linq.Queryable.Where(set, lambda);
-            return resultQueryable;
+            return System.Linq.Queryable.Where(set, lambda);
         }
 
         /// <summary>
@@ -91,8 +90,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             // needs lifting to long? to match the nullable IsnForumTheme.
             var body = Expression.Call(method: containsMethod, arguments: new Expression[] { Expression.PropertyOrField(Expression.Constant(new { pksAsQueryable }), nameof(pksAsQueryable)), Expression.Quote(Expression.Lambda<Func<KeyRecord<string, long>, bool>>(Expression.AndAlso(Expression.Equal(Expression.Property(parameterExpression, typeof(IForumDue).GetProperty(nameof(IForumDue.DueDep))), Expression.Property(argument5, typeof(KeyRecord<string, long>).GetProperty(nameof(KeyRecord<string, long>.Item1)))), Expression.Equal(Expression.Property(parameterExpression, typeof(IForumDue).GetProperty(nameof(IForumDue.IsnForumTheme))), Expression.Convert(Expression.Property(argument5, typeof(KeyRecord<string, long>).GetProperty(nameof(KeyRecord<string, long>.Item2))), typeof(long?)))), argument5)) });
             var lambda = Expression.Lambda<Func<IForumDue, bool>>(body, parameterExpression);
-            var resultQueryable = System.Linq.Queryable.Where(set, lambda);
-            return resultQueryable;
+            return System.Linq.Queryable.Where(set, lambda);
         }
 
         /// <summary>
@@ -117,8 +115,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             var argument3 = Expression.Parameter(typeof(KeyRecord<long>), "k");
             var body = Expression.Call(method: containsMethod, arguments: new Expression[] { Expression.PropertyOrField(Expression.Constant(new { pksAsQueryable }), nameof(pksAsQueryable)), Expression.Quote(Expression.Lambda<Func<KeyRecord<long>, bool>>(Expression.Equal(Expression.Property(parameterExpression, typeof(IForumTheme).GetProperty(nameof(IForumTheme.IsnForumTheme))), Expression.Convert(Expression.Property(argument3, typeof(KeyRecord<long>).GetProperty(nameof(KeyRecord<long>.Item1))), typeof(long?))), argument3)) });
             var lambda = Expression.Lambda<Func<IForumTheme, bool>>(body, parameterExpression);
-            var resultQueryable = System.Linq.Queryable.Where(set, lambda);
-            return resultQueryable;
+            return System.Linq.Queryable.Where(set, lambda);
         }
 
         /// <summary>
@@ -166,8 +163,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             // Item2 are both string and are compared directly.
             var body = Expression.Call(method: containsMethod, arguments: new Expression[] { Expression.PropertyOrField(Expression.Constant(new { pksAsQueryable }), nameof(pksAsQueryable)), Expression.Quote(Expression.Lambda<Func<KeyRecord<long, string>, bool>>(Expression.AndAlso(Expression.Equal(Expression.Property(parameterExpression, typeof(IEvntObserved).GetProperty(nameof(IEvntObserved.IsnRequest))), Expression.Convert(Expression.Property(argument4, typeof(KeyRecord<long, string>).GetProperty(nameof(KeyRecord<long, string>.Item1))), typeof(long?))), Expression.Equal(Expression.Property(parameterExpression, typeof(IEvntObserved).GetProperty(nameof(IEvntObserved.ObjectId))), Expression.Property(argument4, typeof(KeyRecord<long, string>).GetProperty(nameof(KeyRecord<long, string>.Item2))))), argument4)) });
             var lambda = Expression.Lambda<Func<IEvntObserved, bool>>(body, parameterExpression);
-            var resultQueryable = System.Linq.Queryable.Where(set, lambda);
-            return resultQueryable;
+            return System.Linq.Queryable.Where(set, lambda);
         }
 
         /// <summary>
@@ -192,8 +188,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             var argument3 = Expression.Parameter(typeof(KeyRecord<long>), "k");
             var body = Expression.Call(method: containsMethod, arguments: new Expression[] { Expression.PropertyOrField(Expression.Constant(new { pksAsQueryable }), nameof(pksAsQueryable)), Expression.Quote(Expression.Lambda<Func<KeyRecord<long>, bool>>(Expression.Equal(Expression.Property(parameterExpression, typeof(ISrchRequest).GetProperty(nameof(ISrchRequest.IsnRequest))), Expression.Convert(Expression.Property(argument3, typeof(KeyRecord<long>).GetProperty(nameof(KeyRecord<long>.Item1))), typeof(long?))), argument3)) });
             var lambda = Expression.Lambda<Func<ISrchRequest, bool>>(body, parameterExpression);
-            var resultQueryable = System.Linq.Queryable.Where(set, lambda);
-            return resultQueryable;
+            return System.Linq.Queryable.Where(set, lambda);
         }
 
         /// <summary>

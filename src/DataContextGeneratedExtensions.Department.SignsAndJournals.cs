@@ -29,8 +29,7 @@ namespace Briraria.Delo.Platform.Storage.Model
       var pksAsQueryable = context.AsQueryable(departmentPkRecords, null);
       // A signature is kept when its DuePerson equals any key's Item1; an empty key set yields no
       // rows, and a signature matching several keys still appears once.
-      var queryable = context.DocSigns.Where(c => pksAsQueryable.Any(k => c.DuePerson == k.Item1));
-      return queryable;
+      return context.DocSigns.Where(c => pksAsQueryable.Any(k => c.DuePerson == k.Item1));
     }
 
     public static IQueryable<IDocSign> DocSigns_Queryable_Of(this IDataContext context, IEnumerable<IDepartment> parents)
@@ -38,8 +37,7 @@ namespace Briraria.Delo.Platform.Storage.Model
       // Only each unit's Due code is used as the key, and the sequence is read lazily, so the
       // parents are enumerated when the keys are consumed by AsQueryable rather than here.
       var pks = parents.Select(entity => new KeyRecord<String>(entity.Due));
-      var queryable = context.DocSign_Queryable_By_DuePerson(pks);
-      return queryable;
+      return context.DocSign_Queryable_By_DuePerson(pks);
     }
 
     /// <summary>
@@ -48,15 +46,13 @@ namespace Briraria.Delo.Platform.Storage.Model
     public static IQueryable<IDocWho> DocWho_Queryable_By_DuePerson(this IDataContext context, IEnumerable<KeyRecord<String>> departmentPkRecords)
     {
       var pksAsQueryable = context.AsQueryable(departmentPkRecords, null);
-      var queryable = context.DocWhos.Where(c => pksAsQueryable.Any(k => c.DuePerson == k.Item1));
-      return queryable;
+      return context.DocWhos.Where(c => pksAsQueryable.Any(k => c.DuePerson == k.Item1));
     }
 
     public static IQueryable<IDocWho> DocWho_Queryable_Of(this IDataContext context, IEnumerable<IDepartment> parents)
     {
       var pks = parents.Select(entity => new KeyRecord<String>(entity.Due));
-      var queryable = context.DocWho_Queryable_By_DuePerson(pks);
-      return queryable;
+      return context.DocWho_Queryable_By_DuePerson(pks);
     }
 
     /// <summary>
@@ -65,8 +61,7 @@ namespace Briraria.Delo.Platform.Storage.Model
     public static IQueryable<IJournal> Journal_Queryable_By_DueCorresp(this IDataContext context, IEnumerable<KeyRecord<String>> departmentPkRecords)
     {
       var pksAsQueryable = context.AsQueryable(departmentPkRecords, null);
-      var queryable = context.Journals.Where(c => pksAsQueryable.Any(k => c.DueCorresp == k.Item1));
-      return queryable;
+      return context.Journals.Where(c => pksAsQueryable.Any(k => c.DueCorresp == k.Item1));
     }
 
     /// <summary>
@@ -76,8 +71,7 @@ namespace Briraria.Delo.Platform.Storage.Model
     public static IQueryable<IJournal> CorrespInJournals_Queryable_Of(this IDataContext context, IEnumerable<IDepartment> parents)
     {
       var pks = parents.Select(entity => new KeyRecord<String>(entity.Due));
-      var queryable = context.Journal_Queryable_By_DueCorresp(pks);
-      return queryable;
+      return context.Journal_Queryable_By_DueCorresp(pks);
     }
 
     /// <summary>
@@ -87,15 +81,13 @@ namespace Briraria.Delo.Platform.Storage.Model
     public static IQueryable<IJournal> Journal_Queryable_By_DueAdresat(this IDataContext context, IEnumerable<KeyRecord<String>> departmentPkRecords)
     {
       var pksAsQueryable = context.AsQueryable(departmentPkRecords, null);
-      var queryable = context.Journals.Where(c => pksAsQueryable.Any(k => c.DueAdresat == k.Item1));
-      return queryable;
+      return context.Journals.Where(c => pksAsQueryable.Any(k => c.DueAdresat == k.Item1));
     }
 
     public static IQueryable<IJournal> AdresatInJournals_Queryable_Of(this IDataContext context, IEnumerable<IDepartment> parents)
     {
       var pks = parents.Select(entity => new KeyRecord<String>(entity.Due));
-      var queryable = context.Journal_Queryable_By_DueAdresat(pks);
-      return queryable;
+      return context.Journal_Queryable_By_DueAdresat(pks);
     }
 
     /// <summary>
@@ -104,15 +96,13 @@ namespace Briraria.Delo.Platform.Storage.Model
     public static IQueryable<INtfyEvent> NtfyEvent_Queryable_By_DuePerson(this IDataContext context, IEnumerable<KeyRecord<String>> departmentPkRecords)
     {
       var pksAsQueryable = context.AsQueryable(departmentPkRecords, null);
-      var queryable = context.NtfyEvents.Where(c => pksAsQueryable.Any(k => c.DuePerson == k.Item1));
-      return queryable;
+      return context.NtfyEvents.Where(c => pksAsQueryable.Any(k => c.DuePerson == k.Item1));
     }
 
     public static IQueryable<INtfyEvent> NtfyEvents_Queryable_Of(this IDataContext context, IEnumerable<IDepartment> parents)
     {
       var pks = parents.Select(entity => new KeyRecord<String>(entity.Due));
-      var queryable = context.NtfyEvent_Queryable_By_DuePerson(pks);
-      return queryable;
+      return context.NtfyEvent_Queryable_By_DuePerson(pks);
     }
 
     /// <summary>
@@ -121,15 +111,13 @@ namespace Briraria.Delo.Platform.Storage.Model
     public static IQueryable<IPrjExec> PrjExec_Queryable_By_DuePerson(this IDataContext context, IEnumerable<KeyRecord<String>> departmentPkRecords)
     {
       var pksAsQueryable = context.AsQueryable(departmentPkRecords, null);
-      var queryable = context.PrjExecs.Where(c => pksAsQueryable.Any(k => c.DuePerson == k.Item1));
-      return queryable;
+      return context.PrjExecs.Where(c => pksAsQueryable.Any(k => c.DuePerson == k.Item1));
     }
 
     public static IQueryable<IPrjExec> PrjExecs_Queryable_Of(this IDataContext context, IEnumerable<IDepartment> parents)
     {
       var pks = parents.Select(entity => new KeyRecord<String>(entity.Due));
-      var queryable = context.PrjExec_Queryable_By_DuePerson(pks);
-      return queryable;
+      return context.PrjExec_Queryable_By_DuePerson(pks);
     }
   }
 }

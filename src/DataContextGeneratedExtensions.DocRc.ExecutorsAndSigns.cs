@@ -48,9 +48,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             // The keys are turned into a queryable so the Any becomes a semi-join against the
             // table of keys inside one query, instead of one round trip per document. Duplicate
             // keys in the input cannot duplicate rows, because Any only tests for existence.
-            var result = items.Where(c => pksAsQueryable.Any(k => c.IsnRc == k.Item1));
-
-            return result;
+            return items.Where(c => pksAsQueryable.Any(k => c.IsnRc == k.Item1));
         }
 
         /// <summary>
@@ -85,9 +83,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 
             // Rows whose IsnDoc has no match in the key table are filtered out, so an empty key
             // table yields no executors at all rather than every executor.
-            var result = items.Where(c => pksAsQueryable.Any(k => c.IsnDoc == k.Item1));
-
-            return result;
+            return items.Where(c => pksAsQueryable.Any(k => c.IsnDoc == k.Item1));
         }
 
         /// <summary>
@@ -119,9 +115,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 
             // The filter compares only the document key; any other narrowing, such as by folder,
             // has to be applied to the returned query by the caller.
-            var result = items.Where(c => pksAsQueryable.Any(k => c.IsnDoc == k.Item1));
-
-            return result;
+            return items.Where(c => pksAsQueryable.Any(k => c.IsnDoc == k.Item1));
         }
 
         /// <summary>
@@ -151,9 +145,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 
             // Several signatures may share one IsnDoc, so one key in the table can match many
             // rows; the result is not limited to one row per document.
-            var result = items.Where(c => pksAsQueryable.Any(k => c.IsnDoc == k.Item1));
-
-            return result;
+            return items.Where(c => pksAsQueryable.Any(k => c.IsnDoc == k.Item1));
         }
 
         /// <summary>
@@ -183,9 +175,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 
             // As with the other lookups, the comparison runs in the database, so null IsnDoc
             // values on the rows follow database null semantics and match no key.
-            var result = items.Where(c => pksAsQueryable.Any(k => c.IsnDoc == k.Item1));
-
-            return result;
+            return items.Where(c => pksAsQueryable.Any(k => c.IsnDoc == k.Item1));
         }
 
         /// <summary>
@@ -217,9 +207,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 
             // Forwards are selected by the same IsnDoc semi-join, so the result composes with
             // further Where or Include calls before it runs.
-            var result = items.Where(c => pksAsQueryable.Any(k => c.IsnDoc == k.Item1));
-
-            return result;
+            return items.Where(c => pksAsQueryable.Any(k => c.IsnDoc == k.Item1));
         }
     }
 }

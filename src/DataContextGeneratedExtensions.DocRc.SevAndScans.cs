@@ -27,11 +27,9 @@ namespace Briraria.Delo.Platform.Storage.Model
             var pksAsQueryable = context.AsQueryable(docRcPkRecords);
 			// Only rows whose RefFileType is 1 are returned, so files of other types attached to
 			// the same document are left out.
-			var resultQueryable = context.RefFiles
+			return context.RefFiles
 				.Where(c => pksAsQueryable.Any(k => c.IsnObject == k.Item1) 
 								&& c.RefFileType == 1);
-
-			return resultQueryable;
 		}
 		/// <summary>
 		/// Documents whose IsnDoc is null are skipped, so they contribute no key and match no rows;
@@ -50,13 +48,11 @@ namespace Briraria.Delo.Platform.Storage.Model
             var pksAsQueryable = context.AsQueryable(docRcPkRecords);
 			// Only subscriptions whose KindDoc is 1, 2 or 3 match; a null KindDoc or any other
 			// kind is excluded even when IsnDoc matches.
-			var resultQueryable = context.SevSubscribes
+			return context.SevSubscribes
 				.Where(c => pksAsQueryable.Any(k => c.IsnDoc == k.Item1) 
 								&& (c.KindDoc == 1
 								|| c.KindDoc == 2
 								|| c.KindDoc == 3));
-
-			return resultQueryable;
 		}
 		public static IQueryable<ISevSubscribe> SevSubscribes_Queryable_Of(this IDataContext context, IEnumerable<IDocRc> parents)
 		{
@@ -71,13 +67,11 @@ namespace Briraria.Delo.Platform.Storage.Model
             var pksAsQueryable = context.AsQueryable(docRcPkRecords);
 			// Reports use the same KindDoc filter of 1, 2 or 3 as subscriptions, so changes to one
 			// usually belong in both.
-			var resultQueryable = context.SevReports
+			return context.SevReports
 				.Where(c => pksAsQueryable.Any(k => c.IsnDoc == k.Item1) 
 								&& (c.KindDoc == 1
 								|| c.KindDoc == 2
 								|| c.KindDoc == 3));
-
-			return resultQueryable;
 		}
 		public static IQueryable<ISevReport> SevReports_Queryable_Of(this IDataContext context, IEnumerable<IDocRc> parents)
 		{
@@ -90,10 +84,8 @@ namespace Briraria.Delo.Platform.Storage.Model
 		public static IQueryable<IProtStreamScan> ProtStreamScan_Queryable_By_IsnRc(this IDataContext context, IEnumerable<TvpOperations.KeyRecord<Int64>> docRcPkRecords)
 		{
             var pksAsQueryable = context.AsQueryable(docRcPkRecords);
-			var resultQueryable = context.ProtStreamScans
+			return context.ProtStreamScans
 				.Where(c => pksAsQueryable.Any(k => c.IsnRc == k.Item1));
-
-			return resultQueryable;
 		}
 		public static IQueryable<IProtStreamScan> ProtStreamScans_Queryable_Of(this IDataContext context, IEnumerable<IDocRc> parents)
 		{
@@ -110,10 +102,8 @@ namespace Briraria.Delo.Platform.Storage.Model
             var pksAsQueryable = context.AsQueryable(docRcPkRecords);
 			// Every exclusion row for a matched document is returned, with no filter on kind or
 			// type.
-			var resultQueryable = context.DocOrganizExcludes
+			return context.DocOrganizExcludes
 				.Where(c => pksAsQueryable.Any(k => c.IsnDoc == k.Item1));
-
-			return resultQueryable;
 		}
 		public static IQueryable<IDocOrganizExclude> DocOrganizExcludes_Queryable_Of(this IDataContext context, IEnumerable<IDocRc> parents)
 		{

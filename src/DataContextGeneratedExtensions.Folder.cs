@@ -94,7 +94,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             // "ISN#" followed by that row's IsnLclassif and whose ObjectName is "FORMAT_CL". Key
             // 42 matches ObjectId "ISN#42". A key with no matching FormatCl row yields nothing,
             // and duplicate keys repeat the associations.
-            var query = context.AsQueryable(formatClPkRecords)
+            return context.AsQueryable(formatClPkRecords)
                .SelectMany(pk => context.FormatCls.Where(entity => pk.Item1 == entity.IsnLclassif),
                    (keyRecord, attached) => new JoinResult<KeyRecord<long>, IFormatCl>
                    {
@@ -102,8 +102,6 @@ namespace Briraria.Delo.Platform.Storage.Model
                        Right = attached
                    })
                .SelectMany(joinResult => context.SevAssociations.Where(a => a.ObjectId == "ISN#" + joinResult.Right.IsnLclassif && a.ObjectName == "FORMAT_CL"));
-
-           return query;
         }
         
     }

@@ -28,8 +28,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             var organizClPkRecordsAsQueryable = context.AsQueryable(organizClPkRecords);
             // Tags are kept only when their owner kind is 106 as well as their owner key matching,
             // so tags of other owner kinds with the same IsnOwner are excluded.
-            var result = context.ClassifItemTags.Where(c => organizClPkRecordsAsQueryable.Any(k => c.IsnOwner == k.Item1) && c.KindOwner == 106);
-            return result;
+            return context.ClassifItemTags.Where(c => organizClPkRecordsAsQueryable.Any(k => c.IsnOwner == k.Item1) && c.KindOwner == 106);
         }
 
             /// <summary>
@@ -48,8 +47,7 @@ namespace Briraria.Delo.Platform.Storage.Model
                 parents.Where(entity => entity.IsnNode.HasValue).Select(entity => new KeyRecord<long>(entity.IsnNode!.Value));
             // The key sequence is lazy; parents is enumerated only when the keys are turned into a
             // parameter.
-            var result = ClassifItemTags_Queryable_By_OrganizClIsnNode(context, organizClPks);
-            return result;
+            return ClassifItemTags_Queryable_By_OrganizClIsnNode(context, organizClPks);
         }
 
         /// <summary>
@@ -67,8 +65,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             var add = organizClPkRecordsAsQueryable.SelectMany(pk => context.OrganizCls.Where(entity => pk.Item1 == entity.Due), (keyRecord, attached) => new JoinResult<KeyRecord<string>, IOrganizCl> { Left = keyRecord, Right = attached });
             // Associations are matched on the organisation's Due and restricted to ObjectName
             // "ORGANIZ_CL", so links of other object kinds sharing the same ObjectId are excluded.
-            var result = add.SelectMany(joinResult => context.SevAssociations.Where(a => a.ObjectId == joinResult.Right.Due && a.ObjectName == "ORGANIZ_CL"));
-            return result;
+            return add.SelectMany(joinResult => context.SevAssociations.Where(a => a.ObjectId == joinResult.Right.Due && a.ObjectName == "ORGANIZ_CL"));
         }
 
             /// <summary>
@@ -85,8 +82,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             // long-keyed methods.
             IEnumerable<KeyRecord<string>> inventoryPks =
                 parents.Select(entity => new KeyRecord<string>(entity.Due));
-            var result = Department_Queryable_By_Due(context, inventoryPks);
-            return result;
+            return Department_Queryable_By_Due(context, inventoryPks);
         }
 
             /// <summary>
@@ -103,8 +99,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             // registered document here.
             IEnumerable<KeyRecord<long>> isnDocPks =
                 parents.Where(p => (p.KindDoc == 3)).Where(entity => entity.IsnDocRc.HasValue).Select(entity => new KeyRecord<long>(entity.IsnDocRc!.Value));
-            var result = DocRc_Queryable_By_IsnDoc(context, isnDocPks);
-            return result;
+            return DocRc_Queryable_By_IsnDoc(context, isnDocPks);
         }
 
             /// <summary>
@@ -121,8 +116,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             // as a project key, so an entry never yields both a document and a project.
             IEnumerable<KeyRecord<long>> isnPrjPks =
                 parents.Where(p => (p.KindDoc == 7)).Where(entity => entity.IsnDocRc.HasValue).Select(entity => new KeyRecord<long>(entity.IsnDocRc!.Value));
-            var result = PrjRc_Queryable_By_IsnPrj(context, isnPrjPks);
-            return result;
+            return PrjRc_Queryable_By_IsnPrj(context, isnPrjPks);
         }
 
         /// <summary>
@@ -136,8 +130,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             // The keys become a table-valued parameter that the Any below correlates against,
             // giving a semi-join: duplicate keys do not duplicate nomenclature rows.
             var inventoryPkRecordsAsQueryable = context.AsQueryable(inventoryPkRecords);
-            var result = context.NomenklCls.Where(c => inventoryPkRecordsAsQueryable.Any(k => c.IsnInventory == k.Item1));
-            return result;
+            return context.NomenklCls.Where(c => inventoryPkRecordsAsQueryable.Any(k => c.IsnInventory == k.Item1));
         }
 
             /// <summary>
@@ -154,8 +147,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             // empty rather than unfiltered.
             IEnumerable<KeyRecord<long>> inventoryPks =
                 parents.Where(entity => entity.IsnInventory.HasValue).Select(entity => new KeyRecord<long>(entity.IsnInventory!.Value));
-            var result = NomenklCl_Queryable_By_IsnInventory(context, inventoryPks);
-            return result;
+            return NomenklCl_Queryable_By_IsnInventory(context, inventoryPks);
         }
 
     }

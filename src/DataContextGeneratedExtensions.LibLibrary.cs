@@ -17,9 +17,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 
             // Duplicate keys do not repeat rows, because Any only tests whether a match exists; an
             // empty key set yields no rows rather than every library.
-            var result = context.LibLibraries.Where(c => pksAsQueryable.Any(k => c.IsnLibrary == k.Item1));
-
-            return result;
+            return context.LibLibraries.Where(c => pksAsQueryable.Any(k => c.IsnLibrary == k.Item1));
         }
 
         /// <summary>
@@ -34,18 +32,14 @@ namespace Briraria.Delo.Platform.Storage.Model
                 from entity in parents
                 select new KeyRecord<long>(entity.IsnLibrary);
 
-            var collection = LibLibrary_Queryable_By_IsnLibrary(context, pks);
-
-            return collection;
+            return LibLibrary_Queryable_By_IsnLibrary(context, pks);
         }
 
         public static IQueryable<IRefFile> RefFile_Queryable_By_IsnFilelink(this IDataContext context, IEnumerable<KeyRecord<long>> libFilelinkPkRecords)
         {
             var pksAsQueryable = context.AsQueryable(libFilelinkPkRecords, null);
 
-            var result = context.RefFiles.Where(c => pksAsQueryable.Any(k => c.IsnFilelink == k.Item1));
-
-            return result;
+            return context.RefFiles.Where(c => pksAsQueryable.Any(k => c.IsnFilelink == k.Item1));
         }
 
         public static IQueryable<IRefFile> RefFiles_Queryable_Of(this IDataContext context, IEnumerable<ILibFilelink> parents)
@@ -58,18 +52,14 @@ namespace Briraria.Delo.Platform.Storage.Model
                 where entity.IsnFilelink.HasValue
                 select new KeyRecord<long>(entity.IsnFilelink.Value);
 
-            var collection = RefFile_Queryable_By_IsnFilelink(context, pks);
-
-            return collection;
+            return RefFile_Queryable_By_IsnFilelink(context, pks);
         }
 
         public static IQueryable<IFileDeletionRequest> FileDeletionRequest_Queryable_By_IsnFilelink(this IDataContext context, IEnumerable<KeyRecord<long>> libFilelinkPkRecords)
         {
             var pksAsQueryable = context.AsQueryable(libFilelinkPkRecords, null);
 
-            var result = context.FileDeletionRequests.Where(c => pksAsQueryable.Any(k => c.IsnFilelink == k.Item1));
-
-            return result;
+            return context.FileDeletionRequests.Where(c => pksAsQueryable.Any(k => c.IsnFilelink == k.Item1));
         }
 
         public static IQueryable<IFileDeletionRequest> FileDeletionRequests_Queryable_Of(this IDataContext context, IEnumerable<ILibFilelink> parents)
@@ -81,18 +71,14 @@ namespace Briraria.Delo.Platform.Storage.Model
                 where entity.IsnFilelink.HasValue
                 select new KeyRecord<long>(entity.IsnFilelink.Value);
 
-            var collection = FileDeletionRequest_Queryable_By_IsnFilelink(context, pks);
-
-            return collection;
+            return FileDeletionRequest_Queryable_By_IsnFilelink(context, pks);
         }
 
         public static IQueryable<ILibFilelink> LibFilelink_Queryable_By_IsnLibrary(this IDataContext context, IEnumerable<KeyRecord<long>> libLibraryPkRecords)
         {
             var pksAsQueryable = context.AsQueryable(libLibraryPkRecords, null);
 
-            var result = context.LibFilelinks.Where(c => pksAsQueryable.Any(k => c.IsnLibrary == k.Item1));
-
-            return result;
+            return context.LibFilelinks.Where(c => pksAsQueryable.Any(k => c.IsnLibrary == k.Item1));
         }
 
         public static IQueryable<ILibFilelink> LibFilelinks_Queryable_Of(this IDataContext context, IEnumerable<ILibLibrary> parents)
@@ -104,18 +90,14 @@ namespace Briraria.Delo.Platform.Storage.Model
                 where entity.IsnLibrary.HasValue
                 select new KeyRecord<long>(entity.IsnLibrary.Value);
 
-            var collection = LibFilelink_Queryable_By_IsnLibrary(context, pks);
-
-            return collection;
+            return LibFilelink_Queryable_By_IsnLibrary(context, pks);
         }
 
         public static IQueryable<ILibParam> LibParam_Queryable_By_IsnLibrary(this IDataContext context, IEnumerable<KeyRecord<long>> libLibraryPkRecords)
         {
             var pksAsQueryable = context.AsQueryable(libLibraryPkRecords, null);
 
-            var result = context.LibParams.Where(c => pksAsQueryable.Any(k => c.IsnLibrary == k.Item1));
-
-            return result;
+            return context.LibParams.Where(c => pksAsQueryable.Any(k => c.IsnLibrary == k.Item1));
         }
 
         public static IQueryable<ILibParam> LibParams_Queryable_Of(this IDataContext context, IEnumerable<ILibLibrary> parents)
@@ -125,9 +107,7 @@ namespace Briraria.Delo.Platform.Storage.Model
                 where entity.IsnLibrary.HasValue
                 select new KeyRecord<long>(entity.IsnLibrary.Value);
 
-            var collection = LibParam_Queryable_By_IsnLibrary(context, pks);
-
-            return collection;
+            return LibParam_Queryable_By_IsnLibrary(context, pks);
         }
 
         /// <summary>
@@ -138,9 +118,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         {
             var pksAsQueryable = context.AsQueryable(libParamPkRecords, null);
 
-            var result = context.LibParams.Where(c => pksAsQueryable.Any(k => c.IsnLibParam == k.Item1));
-
-            return result;
+            return context.LibParams.Where(c => pksAsQueryable.Any(k => c.IsnLibParam == k.Item1));
         }
 
         public static IQueryable<ILibLibrary> LibLibrary_Queryable_Of(this IDataContext context, IEnumerable<ILibParam> parents)
@@ -149,9 +127,7 @@ namespace Briraria.Delo.Platform.Storage.Model
                 from entity in parents
                 select new KeyRecord<long>(entity.IsnLibrary);
 
-            var collection = LibLibrary_Queryable_By_IsnLibrary(context, pks);
-
-            return collection;
+            return LibLibrary_Queryable_By_IsnLibrary(context, pks);
         }
     }
 }

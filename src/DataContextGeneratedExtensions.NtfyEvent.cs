@@ -21,10 +21,9 @@ namespace Briraria.Delo.Platform.Storage.Model
             var pksAsQueryable = context.AsQueryable(notifyClPkRecords);
             // The key is cast to the nullable type so it compares with the nullable column inside
             // one translated query.
-            var query = context.NotifyCls
+            return context.NotifyCls
                 .Where(c =>  pksAsQueryable.Any(k =>
                         c.IsnLclassif == k.Item1));
-            return query;
         }
 
         public static IQueryable<ISevAssociation> SevAssociation_Queryable_By_NotifyClIsnLclassif(this IDataContext context, IEnumerable<KeyRecord<long>> notifyClPkRecords)
@@ -42,20 +41,18 @@ namespace Briraria.Delo.Platform.Storage.Model
             // Matches association rows whose ObjectId is the text "ISN#" followed by the
             // classifier key and whose ObjectName is "NOTIFY_CL". For key 42 the match is
             // "ISN#42". Changing either literal silently returns no rows.
-            var query = attachables.SelectMany(joinResult => 
+            return attachables.SelectMany(joinResult => 
                     context.SevAssociations.Where(a =>
                         a.ObjectId == ("ISN#" + joinResult.Right.IsnLclassif) && a.ObjectName == "NOTIFY_CL"));
-            return query;
         }
 
         public static IQueryable<INtfyEvent> NtfyEvent_Queryable_By_IsnEvent(this IDataContext context, IEnumerable<KeyRecord<long>> ntfyEventPkRecords)
         {
             // NtfyEvent (NtfyEvent)
             var pksAsQueryable = context.AsQueryable(ntfyEventPkRecords);
-            var query = context.NtfyEvents
+            return context.NtfyEvents
                 .Where(c =>  pksAsQueryable.Any(k =>
                         c.IsnEvent == k.Item1));
-            return query;
         }
 
         /// <summary>
@@ -66,8 +63,7 @@ namespace Briraria.Delo.Platform.Storage.Model
         {
             // Person (Department)
             var keyRecords = parents.Select(entity => new KeyRecord<string>(entity.DuePerson));
-            var query = context.Department_Queryable_By_Due(keyRecords);
-            return query;
+            return context.Department_Queryable_By_Due(keyRecords);
         }
 
         public static IQueryable<IUserCl> UserCl_Queryable_Of(this IDataContext context, IEnumerable<INtfyEvent> parents)
@@ -75,18 +71,16 @@ namespace Briraria.Delo.Platform.Storage.Model
             // UserCl (UserCl)
             var nonNullParents = parents.Where(entity => entity.IsnUser != null);
             var keyRecords = nonNullParents.Select(entity => new KeyRecord<long>((long)entity.IsnUser));
-            var query = context.UserCl_Queryable_By_IsnLclassif(keyRecords);
-            return query;
+            return context.UserCl_Queryable_By_IsnLclassif(keyRecords);
         }
 
         public static IQueryable<INtfySubscription> NtfySubscription_Queryable_By_IsnSubscription(this IDataContext context, IEnumerable<KeyRecord<long>> ntfySubscriptionPkRecords)
         {
             // NtfySubscription (NtfySubscription)
             var pksAsQueryable = context.AsQueryable(ntfySubscriptionPkRecords);
-            var query = context.NtfySubscriptions
+            return context.NtfySubscriptions
                 .Where(c =>  pksAsQueryable.Any(k =>
                         c.IsnSubscription == k.Item1));
-            return query;
         }
 
         public static IQueryable<INtfySubscription> NtfySubscription_Queryable_Of(this IDataContext context, IEnumerable<INtfyEvent> parents)
@@ -94,8 +88,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             // NtfySubscription (NtfySubscription)
             var nonNullParents = parents.Where(entity => entity.IsnSubscription != null);
             var keyRecords = nonNullParents.Select(entity => new KeyRecord<long>((long)entity.IsnSubscription));
-            var query = context.NtfySubscription_Queryable_By_IsnSubscription(keyRecords);
-            return query;
+            return context.NtfySubscription_Queryable_By_IsnSubscription(keyRecords);
         }
 
         /// <summary>
@@ -105,10 +98,9 @@ namespace Briraria.Delo.Platform.Storage.Model
         {
             // NtfyOperation (NtfyOperation)
             var pksAsQueryable = context.AsQueryable(ntfyOperationPkRecords);
-            var query = context.NtfyOperations
+            return context.NtfyOperations
                 .Where(c =>  pksAsQueryable.Any(k =>
                         c.Code == k.Item1));
-            return query;
         }
     }
 }

@@ -46,10 +46,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 
             var pksAsQueryable = context.AsQueryable(organizClPkRecords, null);
 
-            var q1 = context.RefSends.Where(c => pksAsQueryable.Any(k => (c.DueOrganiz) == (k.Item1)));
-
-
-            return q1;
+            return context.RefSends.Where(c => pksAsQueryable.Any(k => (c.DueOrganiz) == (k.Item1)));
         }
         public static IQueryable<IRefSend> RefSends_Queryable_Of(
             this IDataContext context, IEnumerable<IOrganizCl> parents)
@@ -77,10 +74,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 
             var pksAsQueryable = context.AsQueryable(organizClPkRecords, null);
 
-            var q1 = context.RefSoisps.Where(c => pksAsQueryable.Any(k => (c.DueOrganiz) == (k.Item1)));
-
-
-            return q1;
+            return context.RefSoisps.Where(c => pksAsQueryable.Any(k => (c.DueOrganiz) == (k.Item1)));
         }
         public static IQueryable<IRefSoisp> RefSoisps_Queryable_Of(
             this IDataContext context, IEnumerable<IOrganizCl> parents)
@@ -96,10 +90,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 
             var pksAsQueryable = context.AsQueryable(organizClPkRecords, null);
 
-            var q1 = context.SevReports.Where(c => pksAsQueryable.Any(k => (c.DueOrganiz) == (k.Item1)));
-
-
-            return q1;
+            return context.SevReports.Where(c => pksAsQueryable.Any(k => (c.DueOrganiz) == (k.Item1)));
         }
         public static IQueryable<ISevReport> SevReports_Queryable_Of(
             this IDataContext context, IEnumerable<IOrganizCl> parents)
@@ -115,10 +106,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 
             var pksAsQueryable = context.AsQueryable(organizClPkRecords, null);
 
-            var q1 = context.SevParticipants.Where(c => pksAsQueryable.Any(k => (c.DueOrganiz) == (k.Item1)));
-
-
-            return q1;
+            return context.SevParticipants.Where(c => pksAsQueryable.Any(k => (c.DueOrganiz) == (k.Item1)));
         }
         public static IQueryable<ISevParticipant> SevParticipants_Queryable_Of(
             this IDataContext context, IEnumerable<IOrganizCl> parents)
@@ -138,10 +126,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 
             var pksAsQueryable = context.AsQueryable(organizClPkRecords, null);
 
-            var q1 = context.UserOrganizs.Where(c => pksAsQueryable.Any(k => (c.Due) == (k.Item1)));
-
-
-            return q1;
+            return context.UserOrganizs.Where(c => pksAsQueryable.Any(k => (c.Due) == (k.Item1)));
         }
         public static IQueryable<IUserOrganiz> UserOrganizs_Queryable_Of(
             this IDataContext context, IEnumerable<IOrganizCl> parents)

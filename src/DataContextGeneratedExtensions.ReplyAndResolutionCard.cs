@@ -14,12 +14,11 @@ public static partial class DataContextGeneratedExtensions
         // Associations link to a resolution by a text key, so the join builds "ISN#" plus the
         // resolution key and also requires ObjectName "RESOLUTION". A resolution with key 42
         // matches only associations whose ObjectId is "ISN#42".
-        var children = resolutionPksAsQueryable.SelectMany(pk => context.Resolutions.Where(entity => entity.IsnResolution == pk.Item1), (keyRecord, attached) => new JoinResult<KeyRecord<Int64>, IResolution>
+        return resolutionPksAsQueryable.SelectMany(pk => context.Resolutions.Where(entity => entity.IsnResolution == pk.Item1), (keyRecord, attached) => new JoinResult<KeyRecord<Int64>, IResolution>
         {
             Left = keyRecord,
             Right = attached
         }).SelectMany(joinResult => context.SevAssociations.Where(a => a.ObjectId == ("ISN#" + joinResult.Right.IsnResolution) && a.ObjectName == "RESOLUTION"));
-        return children;
     }
 
     public static IQueryable<IResolutionCard> ResolutionCard_Queryable_By_DueAndIsnResolution(this IDataContext context, IEnumerable<KeyRecord<String, Int64>> resolutionCardPkRecords)
@@ -27,8 +26,7 @@ public static partial class DataContextGeneratedExtensions
         var pksAsQueryable = context.AsQueryable(resolutionCardPkRecords, storeIdentifier: null);
         // A card matches only when both Due and IsnResolution equal the same key record. Matching
         // each field against its own key list would also pair values taken from different records.
-        var children = context.ResolutionCards.Where(c => pksAsQueryable.Any(k => c.Due == k.Item1 && c.IsnResolution == k.Item2));
-        return children;
+        return context.ResolutionCards.Where(c => pksAsQueryable.Any(k => c.Due == k.Item1 && c.IsnResolution == k.Item2));
     }
 
     public static IQueryable<IDepartment> Department_Queryable_Of(this IDataContext context, IEnumerable<IResolutionCard> parents)
@@ -79,8 +77,7 @@ public static partial class DataContextGeneratedExtensions
         var pksAsQueryable = context.AsQueryable(replyPkRecords, storeIdentifier: null);
         // Any acts as a semi-join, so a reminder comes back once even if its reply key is listed
         // twice.
-        var children = context.Reminders.Where(c => pksAsQueryable.Any(k => c.IsnReply == k.Item1));
-        return children;
+        return context.Reminders.Where(c => pksAsQueryable.Any(k => c.IsnReply == k.Item1));
     }
 
     public static IQueryable<IReminder> Reminders_Queryable_Of(this IDataContext context, IEnumerable<IReply> parents)

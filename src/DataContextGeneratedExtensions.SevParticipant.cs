@@ -19,65 +19,56 @@ namespace Briraria.Delo.Platform.Storage.Model
 			// matches nothing.
 			var pksAsQueryable = context.AsQueryable(sevParticipantPkRecords);
 			var queryRoot = context.SevParticipants;
-			var query = queryRoot.Where(c => pksAsQueryable.Any(k => c.IsnLclassif == k.Item1));
-			return query;
+			return queryRoot.Where(c => pksAsQueryable.Any(k => c.IsnLclassif == k.Item1));
 		}
 		public static IQueryable<IOrganizCl> OrganizCl_Queryable_Of(this IDataContext context, IEnumerable<ISevParticipant> parents)
 		{
 			// Every parent contributes its DueOrganiz, including a null one, which is passed on as
 			// a key as it stands.
 			var pkRecords = parents.Select(entity => new KeyRecord<string>(entity.DueOrganiz));
-			var result = OrganizCl_Queryable_By_Due(context, pkRecords);
-			return result;
+			return OrganizCl_Queryable_By_Due(context, pkRecords);
 		}
 		public static IQueryable<ISevChannel> SevChannel_Queryable_Of(this IDataContext context, IEnumerable<ISevParticipant> parents)
 		{
 			// IsnChannel is read without a null check, so every parent yields a channel key.
 			var pkRecords = parents.Select(entity => new KeyRecord<long>(entity.IsnChannel));
-			var result = SevChannel_Queryable_By_IsnLclassif(context, pkRecords);
-			return result;
+			return SevChannel_Queryable_By_IsnLclassif(context, pkRecords);
 		}
 		public static IQueryable<IUserCl> UserIns_Queryable_Of(this IDataContext context, IEnumerable<ISevParticipant> parents)
 		{
 			// Only parents with a creating user are used, so a null InsWho adds no key; duplicate
 			// users among parents still give each user once, since the filter tests membership.
 			var pkRecords = parents.Where(entity => (entity.InsWho != null)).Select(entity => new KeyRecord<long>(entity.InsWho.Value));
-			var result = UserCl_Queryable_By_IsnLclassif(context, pkRecords);
-			return result;
+			return UserCl_Queryable_By_IsnLclassif(context, pkRecords);
 		}
 		public static IQueryable<IUserCl> UserUpd_Queryable_Of(this IDataContext context, IEnumerable<ISevParticipant> parents)
 		{
 			var pkRecords = parents.Where(entity => (entity.UpdWho != null)).Select(entity => new KeyRecord<long>(entity.UpdWho.Value));
-			var result = UserCl_Queryable_By_IsnLclassif(context, pkRecords);
-			return result;
+			return UserCl_Queryable_By_IsnLclassif(context, pkRecords);
 		}
 		public static IQueryable<ISevParticipantRule> SevParticipantRule_Queryable_By_IsnParticipant(this IDataContext context, IEnumerable<KeyRecord<long>> sevParticipantPkRecords)
 		{
 			var pksAsQueryable = context.AsQueryable(sevParticipantPkRecords);
 			var queryRoot = context.SevParticipantRules;
-			var query = queryRoot.Where(c => pksAsQueryable.Any(k => c.IsnParticipant == k.Item1));
-			return query;
+			return queryRoot.Where(c => pksAsQueryable.Any(k => c.IsnParticipant == k.Item1));
 		}
 		public static IQueryable<ISevParticipantRule> SevParticipantRules_Queryable_Of(this IDataContext context, IEnumerable<ISevParticipant> parents)
 		{
 			// Participants without an IsnLclassif value are skipped, so they add no rule lookup;
 			// an empty or all-null parent list gives a query with no key to match.
 			var pkRecords = parents.Where(entity => (entity.IsnLclassif != null)).Select(entity => new KeyRecord<long>(entity.IsnLclassif.Value));
-			var result = SevParticipantRule_Queryable_By_IsnParticipant(context, pkRecords);
-			return result;
+			return SevParticipantRule_Queryable_By_IsnParticipant(context, pkRecords);
 		}
 		public static IQueryable<ISevSyncReport> SevSyncReport_Queryable_By_IsnParticipant(this IDataContext context, IEnumerable<KeyRecord<long>> sevParticipantPkRecords)
 		{
 			var pksAsQueryable = context.AsQueryable(sevParticipantPkRecords);
 			var queryRoot = context.SevSyncReports;
-			var query = queryRoot.Where(c => pksAsQueryable.Any(k => c.IsnParticipant == k.Item1));
-			return query;
+			return queryRoot.Where(c => pksAsQueryable.Any(k => c.IsnParticipant == k.Item1));
 		}
 		public static IQueryable<ISevSyncReport> SevSyncReports_Queryable_Of(this IDataContext context, IEnumerable<ISevParticipant> parents)
 		{
 			var pkRecords = parents.Where(entity => (entity.IsnLclassif != null)).Select(entity => new KeyRecord<long>(entity.IsnLclassif.Value));
-			var result = SevSyncReport_Queryable_By_IsnParticipant(context, pkRecords);
-			return result;
+			return SevSyncReport_Queryable_By_IsnParticipant(context, pkRecords);
 		}
 		public static IQueryable<ISevAssociation> SevAssociation_Queryable_By_SevParticipantIsnLclassif(this IDataContext context, IEnumerable<KeyRecord<long>> sevParticipantPkRecords)
 		{

@@ -38,9 +38,8 @@ public static partial class DataContextGeneratedExtensions
     {
         var pksAsQueryable = context.AsQueryable(srchRequestPkRecords);
         
-        var queryable = context.UserRequests
-            .Where(c => pksAsQueryable.Any(k => c.IsnRequest == k.Item1)); 
-        return queryable;
+        return context.UserRequests
+            .Where(c => pksAsQueryable.Any(k => c.IsnRequest == k.Item1));
     }
 
     public static IQueryable<IUserRequest> UserRequests_Queryable_Of(this IDataContext context, IEnumerable<ISrchRequest> parents)
@@ -50,9 +49,8 @@ public static partial class DataContextGeneratedExtensions
     {
         var pksAsQueryable = context.AsQueryable(srchRequestPkRecords);
         
-        var queryable = context.SrchGroupItems
-            .Where(c => pksAsQueryable.Any(k => c.IsnRequest == k.Item1)); 
-        return queryable;
+        return context.SrchGroupItems
+            .Where(c => pksAsQueryable.Any(k => c.IsnRequest == k.Item1));
     }
 
     /// <summary>
@@ -67,9 +65,8 @@ public static partial class DataContextGeneratedExtensions
     {
         var pksAsQueryable = context.AsQueryable(srchRequestPkRecords);
         
-        var queryable = context.ReportClaims
-            .Where(c => pksAsQueryable.Any(k => c.IsnRequest == k.Item1)); 
-        return queryable;
+        return context.ReportClaims
+            .Where(c => pksAsQueryable.Any(k => c.IsnRequest == k.Item1));
     }
 
     public static IQueryable<IReportClaim> ReportClaims_Queryable_Of(this IDataContext context, IEnumerable<ISrchRequest> parents)
@@ -79,9 +76,8 @@ public static partial class DataContextGeneratedExtensions
     {
         var pksAsQueryable = context.AsQueryable(srchGroupPkRecords);
         
-        var queryable = context.SrchGroups
-            .Where(c => pksAsQueryable.Any(k => c.IsnGroup == k.Item1)); 
-        return queryable;
+        return context.SrchGroups
+            .Where(c => pksAsQueryable.Any(k => c.IsnGroup == k.Item1));
     }
 
     public static IQueryable<ISrchGroupItem> SrchGroupItem_Queryable_By_IsnGroup(this IDataContext context, IEnumerable<KeyRecord<Int64>> srchGroupPkRecords)
@@ -90,9 +86,8 @@ public static partial class DataContextGeneratedExtensions
         
         // This filters on IsnGroup, not IsnRequest. An item belonging to several requested groups
         // still appears only once.
-        var queryable = context.SrchGroupItems
-            .Where(c => pksAsQueryable.Any(k => c.IsnGroup == k.Item1)); 
-        return queryable;
+        return context.SrchGroupItems
+            .Where(c => pksAsQueryable.Any(k => c.IsnGroup == k.Item1));
     }
 
     /// <summary>

@@ -109,11 +109,10 @@ namespace Briraria.Delo.Platform.Storage.Model
             // Associations are matched by text, not by a foreign key: ObjectId must equal "ISN#"
             // followed by the classifier key, for example "ISN#42" for key 42, and ObjectName must
             // be "VISA_TYPE_CL". A key with no matching classifier row yields no associations.
-            var sevAssociations = visaTypeCls
+            return visaTypeCls
                 .SelectMany(joinResult => context.SevAssociations
                     .Where(a => a.ObjectId == ("ISN#" + joinResult.Right.IsnLclassif) &&
                                 a.ObjectName == "VISA_TYPE_CL"));
-            return sevAssociations;
         }
     }
 }

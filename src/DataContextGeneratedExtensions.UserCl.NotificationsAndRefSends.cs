@@ -25,9 +25,8 @@ namespace Briraria.Delo.Platform.Storage.Model
             // single database query instead of loading keys into memory; an empty set yields no
             // rows.
             var pksAsQueryable = context.AsQueryable(userClPkRecords);
-            var result = context.NewRecordCabinets
+            return context.NewRecordCabinets
                 .Where(c => pksAsQueryable.Any(k => c.IsnUser == k.Item1));
-            return result;
         }
 
         /// <summary>
@@ -42,16 +41,14 @@ namespace Briraria.Delo.Platform.Storage.Model
                 .Select(entity => new KeyRecord<long>(entity.IsnLclassif.Value));
             // The user enumerable is read when the key set is materialized, not at query
             // construction; changes to it before then affect which users are included.
-            var result = context.NewRecordCabinet_Queryable_By_IsnUser(userClPkRecords);
-            return result;
+            return context.NewRecordCabinet_Queryable_By_IsnUser(userClPkRecords);
         }
 
         public static IQueryable<INtfyEvent> NtfyEvent_Queryable_By_IsnUser(this IDataContext context, IEnumerable<KeyRecord<long>> userClPkRecords)
         {
             var pksAsQueryable = context.AsQueryable(userClPkRecords);
-            var result = context.NtfyEvents
+            return context.NtfyEvents
                 .Where(c => pksAsQueryable.Any(k => c.IsnUser == k.Item1));
-            return result;
         }
 
         public static IQueryable<INtfyEvent> NtfyEvents_Queryable_Of(this IDataContext context, IEnumerable<IUserCl> parents)
@@ -59,16 +56,14 @@ namespace Briraria.Delo.Platform.Storage.Model
             var userClPkRecords = parents
                 .Where(entity => entity.IsnLclassif.HasValue)
                 .Select(entity => new KeyRecord<long>(entity.IsnLclassif.Value));
-            var result = context.NtfyEvent_Queryable_By_IsnUser(userClPkRecords);
-            return result;
+            return context.NtfyEvent_Queryable_By_IsnUser(userClPkRecords);
         }
 
         public static IQueryable<INtfyUserEmail> NtfyUserEmail_Queryable_By_IsnUser(this IDataContext context, IEnumerable<KeyRecord<long>> userClPkRecords)
         {
             var pksAsQueryable = context.AsQueryable(userClPkRecords);
-            var result = context.NtfyUserEmails
+            return context.NtfyUserEmails
                 .Where(c => pksAsQueryable.Any(k => c.IsnUser == k.Item1));
-            return result;
         }
 
         public static IQueryable<INtfyUserEmail> NtfyUserEmails_Queryable_Of(this IDataContext context, IEnumerable<IUserCl> parents)
@@ -76,8 +71,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             var userClPkRecords = parents
                 .Where(entity => entity.IsnLclassif.HasValue)
                 .Select(entity => new KeyRecord<long>(entity.IsnLclassif.Value));
-            var result = context.NtfyUserEmail_Queryable_By_IsnUser(userClPkRecords);
-            return result;
+            return context.NtfyUserEmail_Queryable_By_IsnUser(userClPkRecords);
         }
 
         /// <summary>
@@ -87,9 +81,8 @@ namespace Briraria.Delo.Platform.Storage.Model
         public static IQueryable<IRefSend> RefSend_Queryable_By_IsnSenduser(this IDataContext context, IEnumerable<KeyRecord<long>> userClPkRecords)
         {
             var pksAsQueryable = context.AsQueryable(userClPkRecords);
-            var result = context.RefSends
+            return context.RefSends
                 .Where(c => pksAsQueryable.Any(k => c.IsnSenduser == k.Item1));
-            return result;
         }
 
         public static IQueryable<IRefSend> RefSends_Queryable_Of(this IDataContext context, IEnumerable<IUserCl> parents)
@@ -97,8 +90,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             var userClPkRecords = parents
                 .Where(entity => entity.IsnLclassif.HasValue)
                 .Select(entity => new KeyRecord<long>(entity.IsnLclassif.Value));
-            var result = context.RefSend_Queryable_By_IsnSenduser(userClPkRecords);
-            return result;
+            return context.RefSend_Queryable_By_IsnSenduser(userClPkRecords);
         }
 
         /// <summary>
@@ -108,9 +100,8 @@ namespace Briraria.Delo.Platform.Storage.Model
         public static IQueryable<IRefSend> RefSend_Queryable_By_InsWho(this IDataContext context, IEnumerable<KeyRecord<long>> userClPkRecords)
         {
             var pksAsQueryable = context.AsQueryable(userClPkRecords);
-            var result = context.RefSends
+            return context.RefSends
                 .Where(c => pksAsQueryable.Any(k => c.InsWho == k.Item1));
-            return result;
         }
 
         public static IQueryable<IRefSend> RefSendsIns_Queryable_Of(this IDataContext context, IEnumerable<IUserCl> parents)
@@ -118,8 +109,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             var userClPkRecords = parents
                 .Where(entity => entity.IsnLclassif.HasValue)
                 .Select(entity => new KeyRecord<long>(entity.IsnLclassif.Value));
-            var result = context.RefSend_Queryable_By_InsWho(userClPkRecords);
-            return result;
+            return context.RefSend_Queryable_By_InsWho(userClPkRecords);
         }
 
         /// <summary>
@@ -129,9 +119,8 @@ namespace Briraria.Delo.Platform.Storage.Model
         public static IQueryable<IRefSend> RefSend_Queryable_By_UpdWho(this IDataContext context, IEnumerable<KeyRecord<long>> userClPkRecords)
         {
             var pksAsQueryable = context.AsQueryable(userClPkRecords);
-            var result = context.RefSends
+            return context.RefSends
                 .Where(c => pksAsQueryable.Any(k => c.UpdWho == k.Item1));
-            return result;
         }
 
         public static IQueryable<IRefSend> RefSendsUpd_Queryable_Of(this IDataContext context, IEnumerable<IUserCl> parents)
@@ -139,8 +128,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             var userClPkRecords = parents
                 .Where(entity => entity.IsnLclassif.HasValue)
                 .Select(entity => new KeyRecord<long>(entity.IsnLclassif.Value));
-            var result = context.RefSend_Queryable_By_UpdWho(userClPkRecords);
-            return result;
+            return context.RefSend_Queryable_By_UpdWho(userClPkRecords);
         }
     }
     #endregion Extension methods

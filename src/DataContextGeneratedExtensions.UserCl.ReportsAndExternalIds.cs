@@ -41,9 +41,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             var userClPkRecords = parents
                 .Where(entity => entity.IsnLclassif.HasValue)
                 .Select(entity => new KeyRecord<long>(entity.IsnLclassif.Value));
-			var sut = ReportClaim_Queryable_By_IsnUser(context, userClPkRecords);
-
-            return sut;
+			return ReportClaim_Queryable_By_IsnUser(context, userClPkRecords);
         }
 		
 		
@@ -75,9 +73,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             var userClPkRecords = parents
                 .Where(entity => entity.IsnLclassif.HasValue)
                 .Select(entity => new KeyRecord<long>(entity.IsnLclassif.Value));
-			var sut = ReportResult_Queryable_By_IsnUser(context, userClPkRecords);
-
-            return sut;
+			return ReportResult_Queryable_By_IsnUser(context, userClPkRecords);
         }
 		
 		
@@ -109,9 +105,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             var userClPkRecords = parents
                 .Where(entity => entity.IsnLclassif.HasValue)
                 .Select(entity => new KeyRecord<long>(entity.IsnLclassif.Value));
-			var sut = ReestrNew_Queryable_By_IsnUser(context, userClPkRecords);
-
-            return sut;
+			return ReestrNew_Queryable_By_IsnUser(context, userClPkRecords);
         }
 		
 		
@@ -144,9 +138,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             var userClPkRecords = parents
                 .Where(entity => entity.IsnLclassif.HasValue)
                 .Select(entity => new KeyRecord<long>(entity.IsnLclassif.Value));
-			var sut = RefFileEds_Queryable_By_MipaAuthorityChecker(context, userClPkRecords);
-
-            return sut;
+			return RefFileEds_Queryable_By_MipaAuthorityChecker(context, userClPkRecords);
         }
 		
 		
@@ -178,9 +170,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             var userClPkRecords = parents
                 .Where(entity => entity.IsnLclassif.HasValue)
                 .Select(entity => new KeyRecord<long>(entity.IsnLclassif.Value));
-			var sut = SupportInfo_Queryable_By_UpdWho(context, userClPkRecords);
-
-            return sut;
+			return SupportInfo_Queryable_By_UpdWho(context, userClPkRecords);
         }
 		
 		
@@ -216,9 +206,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             var userClPkRecords = parents
                 .Where(entity => entity.IsnLclassif.HasValue)
                 .Select(entity => new KeyRecord<long>(entity.IsnLclassif.Value));
-			var sut = UserCl_Queryable_By_IsnLclassif(context, userClPkRecords);
-
-            return sut;
+			return UserCl_Queryable_By_IsnLclassif(context, userClPkRecords);
         }
 		
     }
