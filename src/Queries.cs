@@ -171,7 +171,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             {
                 case 104:
                     return context.Departments.Where(x => x.IsnNode == @this.IsnOwner).Take(1);
-                case 106:
+                case (long)OwnerKind.Organization:
                     return context.OrganizCls.Where(x => x.IsnNode == @this.IsnOwner).Take(1);
                 case 630:
                     return context.Contacts.Where(x => x.IsnContact == @this.IsnOwner).Take(1);
@@ -324,7 +324,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 
         public static IQueryable<ICbPrintInfo> CbPrintInfos(this IOrganizCl @this, IDataContext context)
         {
-            return context.CbPrintInfos.Where(c => c.IsnOwner == @this.IsnNode && c.OwnerKind == 106);
+            return context.CbPrintInfos.Where(c => c.IsnOwner == @this.IsnNode && c.OwnerKind == (long)OwnerKind.Organization);
         }
 
         public static IQueryable<IClassifItemTag> ClassifItemTags(this IOrganizCl @this, IDataContext context)
