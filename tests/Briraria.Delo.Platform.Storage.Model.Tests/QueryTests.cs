@@ -5,7 +5,7 @@ using Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations;
 
 namespace Briraria.Delo.Platform.Storage.Model.Tests
 {
-    /// <summary>J1–J4: lookups, relations, named queries and key records on the in-memory context.</summary>
+    /// <summary>Lookups, relations, named queries and key records on the in-memory context.</summary>
     public class QueryTests
     {
         private readonly IDataContext _context = InMemoryContext.Create<IDataContext>();
@@ -20,7 +20,7 @@ namespace Briraria.Delo.Platform.Storage.Model.Tests
         private static KeyRecord<long>[] Keys(params long[] keys) => keys.Select(k => new KeyRecord<long>(k)).ToArray();
 
         [Fact]
-        public void J1_KeyLookup_ReturnsRowsWhoseKeyIsInTheSet()
+        public void KeyLookup_ReturnsRowsWhoseKeyIsInTheSet()
         {
             Add<IDocRc>(d => { d.IsnDoc = 1; d.FreeNum = "a"; });
             Add<IDocRc>(d => { d.IsnDoc = 2; d.FreeNum = "b"; });
@@ -32,7 +32,7 @@ namespace Briraria.Delo.Platform.Storage.Model.Tests
         }
 
         [Fact]
-        public void J1_EmptyKeySetGivesNothing_DuplicateKeysGiveOneRow()
+        public void EmptyKeySetGivesNothing_DuplicateKeysGiveOneRow()
         {
             Add<IDocRc>(d => d.IsnDoc = 1);
 
@@ -41,7 +41,7 @@ namespace Briraria.Delo.Platform.Storage.Model.Tests
         }
 
         [Fact]
-        public void J1_CompositeExpressionBuiltLookup_MatchesBothParts()
+        public void CompositeExpressionBuiltLookup_MatchesBothParts()
         {
             Add<IForumDue>(f => { f.DueDep = "D1"; f.IsnForumTheme = 5; });
             Add<IForumDue>(f => { f.DueDep = "D1"; f.IsnForumTheme = 6; });
@@ -53,7 +53,7 @@ namespace Briraria.Delo.Platform.Storage.Model.Tests
         }
 
         [Fact]
-        public void J1_LookupWithFixedFilter_KeepsOnlyItsKind()
+        public void LookupWithFixedFilter_KeepsOnlyItsKind()
         {
             Add<IListItems>(i => { i.RefIsn = 7; i.KindObj = 105; i.Note = "docgroup"; });
             Add<IListItems>(i => { i.RefIsn = 7; i.KindObj = 104; i.Note = "department"; });
@@ -63,7 +63,7 @@ namespace Briraria.Delo.Platform.Storage.Model.Tests
         }
 
         [Fact]
-        public void J2_Relation_ReturnsChildrenOfParents_AndNullKeyedParentsAddNothing()
+        public void Relation_ReturnsChildrenOfParents_AndNullKeyedParentsAddNothing()
         {
             var doc = Add<IDocRc>(d => d.IsnDoc = 1);
             var unsaved = Add<IDocRc>(d => d.IsnDoc = null);
@@ -76,7 +76,7 @@ namespace Briraria.Delo.Platform.Storage.Model.Tests
         }
 
         [Fact]
-        public void J2_StringKeyedReference_PassesTheKeyThrough()
+        public void StringKeyedReference_PassesTheKeyThrough()
         {
             Add<IDepartment>(d => { d.Due = "0.1."; d.Surname = "first"; });
             Add<IDepartment>(d => { d.Due = "0.2."; d.Surname = "second"; });
@@ -87,7 +87,7 @@ namespace Briraria.Delo.Platform.Storage.Model.Tests
         }
 
         [Fact]
-        public void J3_NamedQueries_RefFilesAndSevAssociation()
+        public void NamedQueries_RefFilesAndSevAssociation()
         {
             var doc = Add<IDocRc>(d => d.IsnDoc = 12);
             Add<IRefFile>(f => { f.IsnObject = 12; f.RefFileType = 1; f.Name = "card file"; });
@@ -105,7 +105,7 @@ namespace Briraria.Delo.Platform.Storage.Model.Tests
         }
 
         [Fact]
-        public void J3_Owner_FollowsTheKind_AndAnUnknownKindThrows()
+        public void Owner_FollowsTheKind_AndAnUnknownKindThrows()
         {
             Add<IDocRc>(d => { d.IsnDoc = 4; d.FreeNum = "doc"; });
             Add<IPrjRc>(p => { p.IsnPrj = 4; p.FreeNum = "project"; });
@@ -126,7 +126,7 @@ namespace Briraria.Delo.Platform.Storage.Model.Tests
         }
 
         [Fact]
-        public void J3_PareLink_FindsTheSwappedRowOfThePairedClassifier()
+        public void PareLink_FindsTheSwappedRowOfThePairedClassifier()
         {
             Add<ILinkCl>(l => { l.IsnLclassif = 10; l.IsnPareLink = 11; });
             var link = Add<IRefLink>(l => { l.IsnCllink = 10; l.KindDoc = 1; l.IsnRefDoc = 100; l.KindLinkedDoc = 7; l.IsnLinkedDoc = 200; });
@@ -141,7 +141,7 @@ namespace Briraria.Delo.Platform.Storage.Model.Tests
         }
 
         [Fact]
-        public void J3_LinkedOwner_ReadsProjectsForKind7_AndDocumentsOfTheSameKindOtherwise()
+        public void LinkedOwner_ReadsProjectsForKind7_AndDocumentsOfTheSameKindOtherwise()
         {
             Add<IPrjRc>(p => { p.IsnPrj = 5; p.PrjDate = new DateTime(2024, 1, 2); });
             Add<IDocRc>(d => { d.IsnDoc = 5; d.KindDoc = 2; d.DocDate = new DateTime(2024, 3, 4); });
@@ -156,7 +156,7 @@ namespace Briraria.Delo.Platform.Storage.Model.Tests
         }
 
         [Fact]
-        public void J3_InventoryRows_ReadTheAttributeValuesByName()
+        public void InventoryRows_ReadTheAttributeValuesByName()
         {
             var values = InMemoryEntity.Create<IArPrjValue>();
             values["InventoryCategory"] = "A";
@@ -176,7 +176,7 @@ namespace Briraria.Delo.Platform.Storage.Model.Tests
         }
 
         [Fact]
-        public void J3_ReadsThroughAMissingRow_GiveNullAsInTheDatabase()
+        public void ReadsThroughAMissingRow_GiveNullAsInTheDatabase()
         {
             Add<IDocRc>(d => { d.IsnDoc = 4401; d.KindDoc = 3; d.FreeNum = "44/1"; });
             var inventory = Add<IInventory>(i => { i.KindDoc = 3; i.IsnDocRc = 4401; });
@@ -196,7 +196,7 @@ namespace Briraria.Delo.Platform.Storage.Model.Tests
         }
 
         [Fact]
-        public void J3_CanWriteOffUsers_KeepsUsersWhoseEighthFunclistCharacterIs1()
+        public void CanWriteOffUsers_KeepsUsersWhoseEighthFunclistCharacterIs1()
         {
             var nomenkl = Add<INomenklCl>(n => { n.IsnLclassif = 30; n.Due = "0.1."; });
             Add<IUserCl>(u => { u.IsnLclassif = 1; u.ClassifName = "can"; });
@@ -211,7 +211,7 @@ namespace Briraria.Delo.Platform.Storage.Model.Tests
         }
 
         [Fact]
-        public void J4_KeyRecords_TakeThePartsInOrder_AndNullWhenARequiredPartIsMissing()
+        public void KeyRecords_TakeThePartsInOrder_AndNullWhenARequiredPartIsMissing()
         {
             var doc = InMemoryEntity.Create<IDocRc>();
             var folder = InMemoryEntity.Create<IBufUserFolder>();

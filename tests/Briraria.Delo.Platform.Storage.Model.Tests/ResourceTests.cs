@@ -6,7 +6,7 @@ using Briraria.Delo.Platform.Storage.Model.Localization;
 
 namespace Briraria.Delo.Platform.Storage.Model.Tests
 {
-    /// <summary>J5 and J6: localized names and catalog strings read from the embedded resources.</summary>
+    /// <summary>Localized names and catalog strings read from the embedded resources.</summary>
     public class ResourceTests
     {
         private static DisplayAttribute DisplayOf<TEnum>(TEnum value) where TEnum : struct, Enum =>

@@ -7,7 +7,7 @@ using Microsoft.Extensions.Configuration;
 
 namespace Briraria.Delo.Platform.Storage.Model.Tests
 {
-    /// <summary>J8: settings sections bound from configuration.</summary>
+    /// <summary>Settings sections bound from configuration.</summary>
     public class SettingsTests
     {
         private static T Bind<T>(params (string Key, string Value)[] values)

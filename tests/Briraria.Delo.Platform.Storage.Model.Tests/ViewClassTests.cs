@@ -9,7 +9,7 @@ using ModelTexts = Briraria.Delo.Platform.Storage.Model.Properties.Resources;
 
 namespace Briraria.Delo.Platform.Storage.Model.Tests
 {
-    /// <summary>J7: view and result classes (by-name indexer, keys, modified flags, validation).</summary>
+    /// <summary>View and result classes (by-name indexer, keys, modified flags, validation).</summary>
     public class ViewClassTests
     {
         // Every class with a by-name indexer ("__Item") and modified flags; SimpleEntity has neither flags nor properties.
