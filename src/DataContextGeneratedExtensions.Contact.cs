@@ -30,11 +30,11 @@ namespace Briraria.Delo.Platform.Storage.Model
             // Contacts without IsnContact are dropped before the key table is built; if none have
             // a key the query matches nothing. Duplicate keys do not duplicate result rows, since
             // Any tests membership.
-            var dbPksQuey = parents.Where(entity => entity.IsnContact.HasValue).Select(entity => new KeyRecord<long>(entity.IsnContact.Value));
+            var pkRecords = parents.Where(entity => entity.IsnContact.HasValue).Select(entity => new KeyRecord<long>(entity.IsnContact.Value));
 
             // Nothing is sent to the database here; the parents sequence is enumerated when the
             // returned query is built or run, so it must still be valid then.
-            return RefCorresp_Queryable_By_IsnContact(context, dbPksQuey);
+            return RefCorresp_Queryable_By_IsnContact(context, pkRecords);
         }
         public static IQueryable<IRefSend> RefSend_Queryable_By_IsnContact(this IDataContext context, IEnumerable<KeyRecord<long>> contactPkRecords)
         {
@@ -44,9 +44,9 @@ namespace Briraria.Delo.Platform.Storage.Model
 
         public static IQueryable<IRefSend> RefSends_Queryable_Of(this IDataContext context, IEnumerable<IContact> parents)
         {
-            var dbPksQuey = parents.Where(entity => entity.IsnContact.HasValue).Select(entity => new KeyRecord<long>(entity.IsnContact.Value));
+            var pkRecords = parents.Where(entity => entity.IsnContact.HasValue).Select(entity => new KeyRecord<long>(entity.IsnContact.Value));
 
-            return RefSend_Queryable_By_IsnContact(context, dbPksQuey);
+            return RefSend_Queryable_By_IsnContact(context, pkRecords);
         }
         public static IQueryable<IRefSoisp> RefSoisp_Queryable_By_IsnContact(this IDataContext context, IEnumerable<KeyRecord<long>> contactPkRecords)
         {
@@ -56,9 +56,9 @@ namespace Briraria.Delo.Platform.Storage.Model
 
         public static IQueryable<IRefSoisp> RefSoisps_Queryable_Of(this IDataContext context, IEnumerable<IContact> parents)
         {
-            var dbPksQuey = parents.Where(entity => entity.IsnContact.HasValue).Select(entity => new KeyRecord<long>(entity.IsnContact.Value));
+            var pkRecords = parents.Where(entity => entity.IsnContact.HasValue).Select(entity => new KeyRecord<long>(entity.IsnContact.Value));
 
-            return RefSoisp_Queryable_By_IsnContact(context, dbPksQuey);
+            return RefSoisp_Queryable_By_IsnContact(context, pkRecords);
         }
         public static IQueryable<IListItems> ListItems_Queryable_By_ContactIsnContact(this IDataContext context, IEnumerable<KeyRecord<long>> contactPkRecords)
         {
@@ -70,9 +70,9 @@ namespace Briraria.Delo.Platform.Storage.Model
 
         public static IQueryable<IListItems> ListItems_Queryable_Of(this IDataContext context, IEnumerable<IContact> parents)
         {
-            var dbPksQuey = parents.Where(entity => entity.IsnContact.HasValue).Select(entity => new KeyRecord<long>(entity.IsnContact.Value));
+            var pkRecords = parents.Where(entity => entity.IsnContact.HasValue).Select(entity => new KeyRecord<long>(entity.IsnContact.Value));
 
-            return ListItems_Queryable_By_ContactIsnContact(context, dbPksQuey);
+            return ListItems_Queryable_By_ContactIsnContact(context, pkRecords);
         }
         public static IQueryable<ICbPrintInfo> CbPrintInfos_Queryable_By_ContactIsnContact(this IDataContext context, IEnumerable<KeyRecord<long>> contactPkRecords)
         {
@@ -84,9 +84,9 @@ namespace Briraria.Delo.Platform.Storage.Model
 
         public static IQueryable<ICbPrintInfo> CbPrintInfos_Queryable_Of(this IDataContext context, IEnumerable<IContact> parents)
         {
-            var dbPksQuey = parents.Where(entity => entity.IsnContact.HasValue).Select(entity => new KeyRecord<long>(entity.IsnContact.Value));
+            var pkRecords = parents.Where(entity => entity.IsnContact.HasValue).Select(entity => new KeyRecord<long>(entity.IsnContact.Value));
 
-            return CbPrintInfos_Queryable_By_ContactIsnContact(context, dbPksQuey);
+            return CbPrintInfos_Queryable_By_ContactIsnContact(context, pkRecords);
         }
     }
 }

@@ -33,7 +33,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             // This picks the Any(IQueryable<T>, Expression<Func<T, bool>>) overload out of
             // Queryable's two Any methods. Single throws if the filter matches zero or several
             // methods, so keep the parameter-type check exact.
-            var containsMethod = typeof(Queryable).GetMethods(BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly).Single(m1 => m1.Name == nameof(Queryable.Any)
+            var anyMethod = typeof(Queryable).GetMethods(BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly).Single(m1 => m1.Name == nameof(Queryable.Any)
                           && m1.IsGenericMethodDefinition
                           && m1.IsStatic
                           && m1.GetGenericArguments().Length == 1
@@ -43,14 +43,14 @@ namespace Briraria.Delo.Platform.Storage.Model
                 typeof(Expression<>).MakeGenericType(typeof(Func<,>).MakeGenericType(
                     m1.GetGenericArguments()[0],
                     typeof(bool)))})).MakeGenericMethod(typeof(KeyRecord<long>));
-            var argument3 = Expression.Parameter(typeof(KeyRecord<long>), "k");
+            var keyParameter = Expression.Parameter(typeof(KeyRecord<long>), "k");
             // Wrapping pksAsQueryable in an anonymous object makes it a member access on a
             // constant, the same shape the compiler emits for a captured local, instead of a bare
             // constant holding the queryable. Item1 is converted to long? because IsnBlob is
             // nullable and Expression.Equal needs both sides to have the same type. A row with a
             // null IsnBlob never equals a converted key. Quote is needed because Queryable.Any
             // expects an expression tree as its predicate, not a compiled delegate.
-            var body = Expression.Call(method: containsMethod, arguments: new Expression[] { Expression.PropertyOrField(Expression.Constant(new { pksAsQueryable }), nameof(pksAsQueryable)), Expression.Quote(Expression.Lambda<Func<KeyRecord<long>, bool>>(Expression.Equal(Expression.Property(parameterExpression, typeof(IDeloBlobContents).GetProperty(nameof(IDeloBlobContents.IsnBlob))), Expression.Convert(Expression.Property(argument3, typeof(KeyRecord<long>).GetProperty(nameof(KeyRecord<long>.Item1))), typeof(long?))), argument3)) });
+            var body = Expression.Call(method: anyMethod, arguments: new Expression[] { Expression.PropertyOrField(Expression.Constant(new { pksAsQueryable }), nameof(pksAsQueryable)), Expression.Quote(Expression.Lambda<Func<KeyRecord<long>, bool>>(Expression.Equal(Expression.Property(parameterExpression, typeof(IDeloBlobContents).GetProperty(nameof(IDeloBlobContents.IsnBlob))), Expression.Convert(Expression.Property(keyParameter, typeof(KeyRecord<long>).GetProperty(nameof(KeyRecord<long>.Item1))), typeof(long?))), keyParameter)) });
             var lambda = Expression.Lambda<Func<IDeloBlobContents, bool>>(body, parameterExpression);
             return System.Linq.Queryable.Where(set, lambda);
         }
@@ -75,7 +75,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             var pksAsQueryable = context.AsQueryable(forumDuePkRecords);
             var set = context.ForumDues;
             var parameterExpression = Expression.Parameter(typeof(IForumDue), "c");
-            var containsMethod = typeof(Queryable).GetMethods(BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly).Single(m1 => m1.Name == nameof(Queryable.Any)
+            var anyMethod = typeof(Queryable).GetMethods(BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly).Single(m1 => m1.Name == nameof(Queryable.Any)
                           && m1.IsGenericMethodDefinition
                           && m1.IsStatic
                           && m1.GetGenericArguments().Length == 1
@@ -85,10 +85,10 @@ namespace Briraria.Delo.Platform.Storage.Model
                 typeof(Expression<>).MakeGenericType(typeof(Func<,>).MakeGenericType(
                     m1.GetGenericArguments()[0],
                     typeof(bool)))})).MakeGenericMethod(typeof(KeyRecord<string, long>));
-            var argument5 = Expression.Parameter(typeof(KeyRecord<string, long>), "k");
+            var keyParameter = Expression.Parameter(typeof(KeyRecord<string, long>), "k");
             // Item1 is compared to DueDep with no conversion, because both are string. Only Item2
             // needs lifting to long? to match the nullable IsnForumTheme.
-            var body = Expression.Call(method: containsMethod, arguments: new Expression[] { Expression.PropertyOrField(Expression.Constant(new { pksAsQueryable }), nameof(pksAsQueryable)), Expression.Quote(Expression.Lambda<Func<KeyRecord<string, long>, bool>>(Expression.AndAlso(Expression.Equal(Expression.Property(parameterExpression, typeof(IForumDue).GetProperty(nameof(IForumDue.DueDep))), Expression.Property(argument5, typeof(KeyRecord<string, long>).GetProperty(nameof(KeyRecord<string, long>.Item1)))), Expression.Equal(Expression.Property(parameterExpression, typeof(IForumDue).GetProperty(nameof(IForumDue.IsnForumTheme))), Expression.Convert(Expression.Property(argument5, typeof(KeyRecord<string, long>).GetProperty(nameof(KeyRecord<string, long>.Item2))), typeof(long?)))), argument5)) });
+            var body = Expression.Call(method: anyMethod, arguments: new Expression[] { Expression.PropertyOrField(Expression.Constant(new { pksAsQueryable }), nameof(pksAsQueryable)), Expression.Quote(Expression.Lambda<Func<KeyRecord<string, long>, bool>>(Expression.AndAlso(Expression.Equal(Expression.Property(parameterExpression, typeof(IForumDue).GetProperty(nameof(IForumDue.DueDep))), Expression.Property(keyParameter, typeof(KeyRecord<string, long>).GetProperty(nameof(KeyRecord<string, long>.Item1)))), Expression.Equal(Expression.Property(parameterExpression, typeof(IForumDue).GetProperty(nameof(IForumDue.IsnForumTheme))), Expression.Convert(Expression.Property(keyParameter, typeof(KeyRecord<string, long>).GetProperty(nameof(KeyRecord<string, long>.Item2))), typeof(long?)))), keyParameter)) });
             var lambda = Expression.Lambda<Func<IForumDue, bool>>(body, parameterExpression);
             return System.Linq.Queryable.Where(set, lambda);
         }
@@ -102,7 +102,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             var pksAsQueryable = context.AsQueryable(forumThemePkRecords);
             var set = context.ForumThemes;
             var parameterExpression = Expression.Parameter(typeof(IForumTheme), "c");
-            var containsMethod = typeof(Queryable).GetMethods(BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly).Single(m1 => m1.Name == nameof(Queryable.Any)
+            var anyMethod = typeof(Queryable).GetMethods(BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly).Single(m1 => m1.Name == nameof(Queryable.Any)
                           && m1.IsGenericMethodDefinition
                           && m1.IsStatic
                           && m1.GetGenericArguments().Length == 1
@@ -112,8 +112,8 @@ namespace Briraria.Delo.Platform.Storage.Model
                 typeof(Expression<>).MakeGenericType(typeof(Func<,>).MakeGenericType(
                     m1.GetGenericArguments()[0],
                     typeof(bool)))})).MakeGenericMethod(typeof(KeyRecord<long>));
-            var argument3 = Expression.Parameter(typeof(KeyRecord<long>), "k");
-            var body = Expression.Call(method: containsMethod, arguments: new Expression[] { Expression.PropertyOrField(Expression.Constant(new { pksAsQueryable }), nameof(pksAsQueryable)), Expression.Quote(Expression.Lambda<Func<KeyRecord<long>, bool>>(Expression.Equal(Expression.Property(parameterExpression, typeof(IForumTheme).GetProperty(nameof(IForumTheme.IsnForumTheme))), Expression.Convert(Expression.Property(argument3, typeof(KeyRecord<long>).GetProperty(nameof(KeyRecord<long>.Item1))), typeof(long?))), argument3)) });
+            var keyParameter = Expression.Parameter(typeof(KeyRecord<long>), "k");
+            var body = Expression.Call(method: anyMethod, arguments: new Expression[] { Expression.PropertyOrField(Expression.Constant(new { pksAsQueryable }), nameof(pksAsQueryable)), Expression.Quote(Expression.Lambda<Func<KeyRecord<long>, bool>>(Expression.Equal(Expression.Property(parameterExpression, typeof(IForumTheme).GetProperty(nameof(IForumTheme.IsnForumTheme))), Expression.Convert(Expression.Property(keyParameter, typeof(KeyRecord<long>).GetProperty(nameof(KeyRecord<long>.Item1))), typeof(long?))), keyParameter)) });
             var lambda = Expression.Lambda<Func<IForumTheme, bool>>(body, parameterExpression);
             return System.Linq.Queryable.Where(set, lambda);
         }
@@ -148,7 +148,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             var pksAsQueryable = context.AsQueryable(evntObservedPkRecords);
             var set = context.EvntObserveds;
             var parameterExpression = Expression.Parameter(typeof(IEvntObserved), "c");
-            var containsMethod = typeof(Queryable).GetMethods(BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly).Single(m1 => m1.Name == nameof(Queryable.Any)
+            var anyMethod = typeof(Queryable).GetMethods(BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly).Single(m1 => m1.Name == nameof(Queryable.Any)
                           && m1.IsGenericMethodDefinition
                           && m1.IsStatic
                           && m1.GetGenericArguments().Length == 1
@@ -158,10 +158,10 @@ namespace Briraria.Delo.Platform.Storage.Model
                 typeof(Expression<>).MakeGenericType(typeof(Func<,>).MakeGenericType(
                     m1.GetGenericArguments()[0],
                     typeof(bool)))})).MakeGenericMethod(typeof(KeyRecord<long, string>));
-            var argument4 = Expression.Parameter(typeof(KeyRecord<long, string>), "k");
+            var keyParameter = Expression.Parameter(typeof(KeyRecord<long, string>), "k");
             // Only Item1 is converted, to long?, to match the nullable IsnRequest. ObjectId and
             // Item2 are both string and are compared directly.
-            var body = Expression.Call(method: containsMethod, arguments: new Expression[] { Expression.PropertyOrField(Expression.Constant(new { pksAsQueryable }), nameof(pksAsQueryable)), Expression.Quote(Expression.Lambda<Func<KeyRecord<long, string>, bool>>(Expression.AndAlso(Expression.Equal(Expression.Property(parameterExpression, typeof(IEvntObserved).GetProperty(nameof(IEvntObserved.IsnRequest))), Expression.Convert(Expression.Property(argument4, typeof(KeyRecord<long, string>).GetProperty(nameof(KeyRecord<long, string>.Item1))), typeof(long?))), Expression.Equal(Expression.Property(parameterExpression, typeof(IEvntObserved).GetProperty(nameof(IEvntObserved.ObjectId))), Expression.Property(argument4, typeof(KeyRecord<long, string>).GetProperty(nameof(KeyRecord<long, string>.Item2))))), argument4)) });
+            var body = Expression.Call(method: anyMethod, arguments: new Expression[] { Expression.PropertyOrField(Expression.Constant(new { pksAsQueryable }), nameof(pksAsQueryable)), Expression.Quote(Expression.Lambda<Func<KeyRecord<long, string>, bool>>(Expression.AndAlso(Expression.Equal(Expression.Property(parameterExpression, typeof(IEvntObserved).GetProperty(nameof(IEvntObserved.IsnRequest))), Expression.Convert(Expression.Property(keyParameter, typeof(KeyRecord<long, string>).GetProperty(nameof(KeyRecord<long, string>.Item1))), typeof(long?))), Expression.Equal(Expression.Property(parameterExpression, typeof(IEvntObserved).GetProperty(nameof(IEvntObserved.ObjectId))), Expression.Property(keyParameter, typeof(KeyRecord<long, string>).GetProperty(nameof(KeyRecord<long, string>.Item2))))), keyParameter)) });
             var lambda = Expression.Lambda<Func<IEvntObserved, bool>>(body, parameterExpression);
             return System.Linq.Queryable.Where(set, lambda);
         }
@@ -175,7 +175,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             var pksAsQueryable = context.AsQueryable(srchRequestPkRecords);
             var set = context.SrchRequests;
             var parameterExpression = Expression.Parameter(typeof(ISrchRequest), "c");
-            var containsMethod = typeof(Queryable).GetMethods(BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly).Single(m1 => m1.Name == nameof(Queryable.Any)
+            var anyMethod = typeof(Queryable).GetMethods(BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly).Single(m1 => m1.Name == nameof(Queryable.Any)
                           && m1.IsGenericMethodDefinition
                           && m1.IsStatic
                           && m1.GetGenericArguments().Length == 1
@@ -185,8 +185,8 @@ namespace Briraria.Delo.Platform.Storage.Model
                 typeof(Expression<>).MakeGenericType(typeof(Func<,>).MakeGenericType(
                     m1.GetGenericArguments()[0],
                     typeof(bool)))})).MakeGenericMethod(typeof(KeyRecord<long>));
-            var argument3 = Expression.Parameter(typeof(KeyRecord<long>), "k");
-            var body = Expression.Call(method: containsMethod, arguments: new Expression[] { Expression.PropertyOrField(Expression.Constant(new { pksAsQueryable }), nameof(pksAsQueryable)), Expression.Quote(Expression.Lambda<Func<KeyRecord<long>, bool>>(Expression.Equal(Expression.Property(parameterExpression, typeof(ISrchRequest).GetProperty(nameof(ISrchRequest.IsnRequest))), Expression.Convert(Expression.Property(argument3, typeof(KeyRecord<long>).GetProperty(nameof(KeyRecord<long>.Item1))), typeof(long?))), argument3)) });
+            var keyParameter = Expression.Parameter(typeof(KeyRecord<long>), "k");
+            var body = Expression.Call(method: anyMethod, arguments: new Expression[] { Expression.PropertyOrField(Expression.Constant(new { pksAsQueryable }), nameof(pksAsQueryable)), Expression.Quote(Expression.Lambda<Func<KeyRecord<long>, bool>>(Expression.Equal(Expression.Property(parameterExpression, typeof(ISrchRequest).GetProperty(nameof(ISrchRequest.IsnRequest))), Expression.Convert(Expression.Property(keyParameter, typeof(KeyRecord<long>).GetProperty(nameof(KeyRecord<long>.Item1))), typeof(long?))), keyParameter)) });
             var lambda = Expression.Lambda<Func<ISrchRequest, bool>>(body, parameterExpression);
             return System.Linq.Queryable.Where(set, lambda);
         }

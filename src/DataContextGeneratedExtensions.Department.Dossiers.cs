@@ -47,7 +47,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 			// the framework ever exposes zero or two matches, so a changed signature fails at the
 			// first call instead of silently choosing the Enumerable overload, which the query
 			// provider could not translate.
-			var containsMethod1 = typeof(System.Linq.Queryable).GetMethods()
+			var anyMethod = typeof(System.Linq.Queryable).GetMethods()
 				.Single(m1 => m1.Name == "Any" && 
 				              m1.IsGenericMethodDefinition && 
 				              m1.IsStatic &&
@@ -72,7 +72,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 			// constant. The inner lambda is quoted because Queryable.Any takes an expression tree,
 			// not a delegate.
 			var call =
-				Expression.Call(null, containsMethod1, new Expression[]
+				Expression.Call(null, anyMethod, new Expression[]
 				{
 					Expression.Property(Expression.Constant(new
 					{
@@ -115,7 +115,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 			
 			var entities = context.Dossiers;
 			ParameterExpression entityParam = Expression.Parameter(typeof(IDossier), "c");
-			var containsMethod1 = typeof(System.Linq.Queryable).GetMethods()
+			var anyMethod = typeof(System.Linq.Queryable).GetMethods()
 				.Single(m1 => m1.Name == "Any" && 
 				              m1.IsGenericMethodDefinition && 
 				              m1.IsStatic &&
@@ -134,7 +134,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 			
 			var innerDeptParam = Expression.Parameter(typeof(KeyRecord<string>), "k");
 			var call =
-				Expression.Call(null, containsMethod1, new Expression[]
+				Expression.Call(null, anyMethod, new Expression[]
 				{
 					Expression.Property(Expression.Constant(new
 					{
@@ -175,7 +175,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 			
 			var entities = context.Dossiers;
 			ParameterExpression entityParam = Expression.Parameter(typeof(IDossier), "c");
-			var containsMethod1 = typeof(System.Linq.Queryable).GetMethods()
+			var anyMethod = typeof(System.Linq.Queryable).GetMethods()
 				.Single(m1 => m1.Name == "Any" && 
 				              m1.IsGenericMethodDefinition && 
 				              m1.IsStatic &&
@@ -194,7 +194,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 			
 			var innerDeptParam = Expression.Parameter(typeof(KeyRecord<string>), "k");
 			var call =
-				Expression.Call(null, containsMethod1, new Expression[]
+				Expression.Call(null, anyMethod, new Expression[]
 				{
 					Expression.Property(Expression.Constant(new
 					{
@@ -235,7 +235,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 			
 			var entities = context.DosAcls;
 			ParameterExpression entityParam = Expression.Parameter(typeof(IDosAcl), "c");
-			var containsMethod1 = typeof(System.Linq.Queryable).GetMethods()
+			var anyMethod = typeof(System.Linq.Queryable).GetMethods()
 				.Single(m1 => m1.Name == "Any" && 
 				              m1.IsGenericMethodDefinition && 
 				              m1.IsStatic &&
@@ -254,7 +254,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 			
 			var innerDeptParam = Expression.Parameter(typeof(KeyRecord<string>), "k");
 			var call =
-				Expression.Call(null, containsMethod1, new Expression[]
+				Expression.Call(null, anyMethod, new Expression[]
 				{
 					Expression.Property(Expression.Constant(new
 					{
@@ -294,7 +294,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 			
 			var entities = context.DosJournals;
 			ParameterExpression entityParam = Expression.Parameter(typeof(IDosJournal), "c");
-			var containsMethod1 = typeof(System.Linq.Queryable).GetMethods()
+			var anyMethod = typeof(System.Linq.Queryable).GetMethods()
 				.Single(m1 => m1.Name == "Any" && 
 				              m1.IsGenericMethodDefinition && 
 				              m1.IsStatic &&
@@ -313,7 +313,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 			
 			var innerDeptParam = Expression.Parameter(typeof(KeyRecord<string>), "k");
 			var call =
-				Expression.Call(null, containsMethod1, new Expression[]
+				Expression.Call(null, anyMethod, new Expression[]
 				{
 					Expression.Property(Expression.Constant(new
 					{
@@ -355,7 +355,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 			
 			var entities = context.DosJournals;
 			ParameterExpression entityParam = Expression.Parameter(typeof(IDosJournal), "c");
-			var containsMethod1 = typeof(System.Linq.Queryable).GetMethods()
+			var anyMethod = typeof(System.Linq.Queryable).GetMethods()
 				.Single(m1 => m1.Name == "Any" && 
 				              m1.IsGenericMethodDefinition && 
 				              m1.IsStatic &&
@@ -374,7 +374,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 			
 			var innerDeptParam = Expression.Parameter(typeof(KeyRecord<string>), "k");
 			var call =
-				Expression.Call(null, containsMethod1, new Expression[]
+				Expression.Call(null, anyMethod, new Expression[]
 				{
 					Expression.Property(Expression.Constant(new
 					{

@@ -23,12 +23,12 @@ namespace Briraria.Delo.Platform.Storage.Model
 
             // The match is a semi-join (Any), so duplicate keys in the input never duplicate rows
             // in the result.
-            var q1 = context.RefCorresps.Where(c => pksAsQueryable.Any(k => (c.DueOrganiz) == (k.Item1)));
+            var query = context.RefCorresps.Where(c => pksAsQueryable.Any(k => (c.DueOrganiz) == (k.Item1)));
 
 
             // The query is returned unexecuted; the caller decides when it runs and may add
             // further filters or paging first.
-            return q1;
+            return query;
         }
         public static IQueryable<IRefCorresp> RefCorresps_Queryable_Of(
             this IDataContext context, IEnumerable<IOrganizCl> parents)
