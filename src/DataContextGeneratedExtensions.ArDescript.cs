@@ -46,7 +46,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 			// The key column is nullable, so each key is cast to Int64? to compare. Rows with a
 			// null key never match.
 			return context.ArCls.Where(c =>
-				pksAsQueryable.Any(k => c.IsnLclassif == k.Item1));
+				pksAsQueryable.Any(k => c.IsnLclassif == (Int64?)k.Item1));
 		}
 		
 		public static IQueryable<IArClsControl> ArClsControl_Queryable_By_IsnControl(

@@ -45,7 +45,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 			from c in context.BufReceiptCounts
 			join k in context.AsQueryable(bufReceiptCountPkRecords) on
 				new {c.CountBase, c.CountName, c.Period} equals
-				new {CountBase = k.Item1!, CountName = k.Item2!, Period = (System.DateTime?)k.Item3}
+				new {CountBase = (string)k.Item1!, CountName = (string)k.Item2!, Period = (System.DateTime?)k.Item3}
 			select c;
 
 		public static IQueryable<IBufRule> BufRule_Queryable_By_IsnBufRule(this IDataContext context, IEnumerable<KeyRecord<long>> bufRulePkRecords) =>

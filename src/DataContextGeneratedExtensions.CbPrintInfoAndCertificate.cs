@@ -26,7 +26,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             // whose IsnCalendar is null are never returned. Any() acts as a semi-join, so
             // duplicate keys in the input still yield each row once, and an empty input yields an
             // empty result.
-            return context.CalendarCls.Where(c => pksAsQueryable.Any(k => c.IsnCalendar == k.Item1));
+            return context.CalendarCls.Where(c => pksAsQueryable.Any(k => c.IsnCalendar == (long?)k.Item1));
         }
         #endregion
         #region Generated Queryable Extensions - Part 1

@@ -21,7 +21,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             var pksAsQueryable = context.AsQueryable(deliveryClPkRecords);
             // The key is cast to long? so it compares with the nullable IsnDelivery column; rows
             // with a null IsnDelivery never match.
-            return context.RefSends.Where(c => pksAsQueryable.Any(k => c.IsnDelivery == k.Item1));
+            return context.RefSends.Where(c => pksAsQueryable.Any(k => c.IsnDelivery == (long?)k.Item1));
         }
         public static IQueryable<IRefSend> RefSends_Queryable_Of(this IDataContext context, IEnumerable<IDeliveryCl> parents)
         {

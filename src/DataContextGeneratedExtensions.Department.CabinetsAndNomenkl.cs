@@ -154,7 +154,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             // and KindObj is 104. A key match alone does not return a row. The casts to long? are
             // there because both columns are compared as nullable, so a null RefIsn or KindObj
             // never matches.
-            return context.ListItems.Where(c => pksAsQueryable.Any(k => c.RefIsn == k.Item1) && c.KindObj == 104);
+            return context.ListItems.Where(c => pksAsQueryable.Any(k => c.RefIsn == (long?) k.Item1) && c.KindObj == (long?)(long)104);
         }
 
 		/// <summary>

@@ -25,7 +25,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 			var pksAsQueryable = context.AsQueryable(dgFileConstraintPkRecords);
 			// Item2 is cast to long? to match the nullable column. Under SQL comparison, a row
 			// whose IsnDocgroup is null matches no key.
-			return context.DgFileConstraints.Where(c => pksAsQueryable.Any(k => ((c.Category == k.Item1) && (c.IsnDocgroup == k.Item2))));
+			return context.DgFileConstraints.Where(c => pksAsQueryable.Any(k => ((c.Category == k.Item1) && (c.IsnDocgroup == (long?)k.Item2))));
 		}
 		
 		public static IQueryable<IDocgroupCl> DocgroupCl_Queryable_Of(this IDataContext context, TypeInReadyMadeLookupParents parents)

@@ -450,7 +450,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 			// AsQueryable turns the in-memory key records into a queryable source that can sit
 			// inside the same database query, so the lookup is joined on the server rather than
 			// filtered after loading rows.
-			var pksAsQueryable = context.AsQueryable(acquaintancePkRecords);
+			var pksAsQueryable = ((IDbContext)context).AsQueryable(acquaintancePkRecords);
 			// Nothing runs here: the query is only composed and goes to the database when the
 			// caller enumerates it. The key sequence should therefore not be changed between this
 			// call and enumeration. An empty key set yields an empty result, and a key listed
@@ -514,7 +514,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 		{
 			// Visa lookups follow the same rule: the cast to IDbContext must succeed, and the keys
 			// are passed as a queryable set, not expanded into a literal list inside the SQL text.
-			var pksAsQueryable = context.AsQueryable(refVisaPkRecords);
+			var pksAsQueryable = ((IDbContext)context).AsQueryable(refVisaPkRecords);
 			// A visa is returned when IsnRefVisa equals Item1 of any key record. For example, keys
 			// 5, 5 and 9 return at most two visas, those with keys 5 and 9, and no visa is
 			// repeated.

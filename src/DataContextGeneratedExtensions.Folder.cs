@@ -63,7 +63,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 
            // The key is cast to long? because it is compared with IsnFolder here. A row whose
            // IsnFolder is null never matches.
-           return context.DosFolderItems.Where(entity => pksAsQueryable.Any(keyRecord => entity.IsnFolder == keyRecord.Item1));
+           return context.DosFolderItems.Where(entity => pksAsQueryable.Any(keyRecord => entity.IsnFolder == (long?)keyRecord.Item1));
         }
 
 

@@ -34,7 +34,7 @@ public static partial class DataContextGeneratedExtensions
 		// The key is cast to long? so it can be compared with the nullable column. Rows whose
 		// IsnNomenc is null never match.
 		return from c in context.Journals
-			   where pksAsQueryable.Any(k => c.IsnNomenc == k.Item1)
+			   where pksAsQueryable.Any(k => c.IsnNomenc == (long?)k.Item1)
 			   select c;
 	}
 	public static IQueryable<IJournal> Journals_Queryable_Of(

@@ -18,7 +18,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             IQueryable<IUserLists> entitiesQueryable = context.UserLists;
             // The cast to Int64? lets the non-nullable key be compared with the nullable column;
             // rows whose IsnList is null never equal a key and are never returned.
-            return entitiesQueryable.Where(e => pksAsQueryable.Any(k => e.IsnList == k.Item1));
+            return entitiesQueryable.Where(e => pksAsQueryable.Any(k => e.IsnList == (Int64?)k.Item1));
         }
 
         public static IQueryable<IUserLists> UserLists_Queryable_Of(this IDataContext context, IEnumerable<IListItems> parents)

@@ -23,7 +23,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             // one translated query.
             return context.NotifyCls
                 .Where(c =>  pksAsQueryable.Any(k =>
-                        c.IsnLclassif == k.Item1));
+                        c.IsnLclassif == (System.Nullable<long>) k.Item1));
         }
 
         public static IQueryable<ISevAssociation> SevAssociation_Queryable_By_NotifyClIsnLclassif(this IDataContext context, IEnumerable<KeyRecord<long>> notifyClPkRecords)

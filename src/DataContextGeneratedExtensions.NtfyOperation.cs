@@ -52,7 +52,7 @@ public static IQueryable<INtfyIndSubscription> NtfyIndSubscription_Queryable_By_
 {
 var pksAsQueryable = context.AsQueryable<KeyRecord<System.Int64>>(ntfyIndSubscriptionPkRecords, storeIdentifier: null);
 // The cast mirrors the Int64 key type so that both sides of the comparison have the same type.
-return context.NtfyIndSubscriptions.Where(c => pksAsQueryable.Any(k => c.IsnIndSubscription == k.Item1));
+return context.NtfyIndSubscriptions.Where(c => pksAsQueryable.Any(k => c.IsnIndSubscription == (System.Int64)k.Item1));
 }
 public static IQueryable<IUserCl> UserCl_Queryable_Of(this IDataContext context, IEnumerable<INtfyIndSubscription> parents)
 {

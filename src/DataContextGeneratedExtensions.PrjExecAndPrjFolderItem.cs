@@ -27,7 +27,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 			// The key's Int64 is cast to Int64? to compare with a nullable column, so rows whose
 			// IsnDocgroup is null never match any key.
 			return context.PrjDefaultValues.Where
-			(c => pksAsQueryable.Any(k => c.DefaultId == k.Item1 && c.IsnDocgroup == k.Item2));
+			(c => pksAsQueryable.Any(k => c.DefaultId == k.Item1 && c.IsnDocgroup == (System.Int64?)k.Item2));
 		}
 
 		/// <summary>

@@ -25,7 +25,7 @@ public static partial class DataContextGeneratedExtensions
 		// existence.
 		var pksAsQueryable = context.AsQueryable( prjRcPkRecords );
 		// The key is cast to long? so that it compares with the nullable column.
-		return context.PrjExecs.Where( c => pksAsQueryable.Any( k => c.IsnPrj == k.Item1 ) );
+		return context.PrjExecs.Where( c => pksAsQueryable.Any( k => c.IsnPrj == ( long? )k.Item1 ) );
 	}
 
 	public static IQueryable<IPrjExec> PrjExecs_Queryable_Of( this IDataContext context, IEnumerable<IPrjRc> parents )

@@ -36,6 +36,6 @@ public static partial class DataContextGeneratedExtensions
 		var pksAsQueryable = context.AsQueryable(prjRcPkRecords);
 		// IsnDosPrj is cast from its stored type; FreeNum and Title are read through the Dossier
 		// navigation.
-		return pksAsQueryable.SelectMany(pk => context.PrjRcs.Where(entity => pk.Item1 == entity.IsnPrj), (keyRecord, attached) => new JoinResult<KeyRecord<long>, IPrjRc> { Left = keyRecord, Right = attached }).SelectMany(joinResult => context.DosPrjs.Where(p => p.IsnPrj == joinResult.Right.IsnPrj).Select(p => new PrjRcDossier { IsnDosPrj = (long)p.IsnDosPrj, FreeNum = p.Dossier.FreeNum, Title = p.Dossier.Title }).OfType<IPrjRcDossier>());
+		return pksAsQueryable.SelectMany(pk => context.PrjRcs.Where(entity => (long?)pk.Item1 == entity.IsnPrj), (keyRecord, attached) => new JoinResult<KeyRecord<long>, IPrjRc> { Left = keyRecord, Right = attached }).SelectMany(joinResult => context.DosPrjs.Where(p => p.IsnPrj == joinResult.Right.IsnPrj).Select(p => new PrjRcDossier { IsnDosPrj = (long)p.IsnDosPrj, FreeNum = p.Dossier.FreeNum, Title = p.Dossier.Title }).OfType<IPrjRcDossier>());
 	}
 }

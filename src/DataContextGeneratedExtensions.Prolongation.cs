@@ -35,7 +35,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 			// The cast throws InvalidCastException if the context does not also implement
 			// IDbContext. The keys are sent to the database as a table-valued parameter rather
 			// than expanded into an IN list.
-			var pksAsQueryable = context.AsQueryable(prolongationReasonClPkRecords);
+			var pksAsQueryable = ((IDbContext)context).AsQueryable(prolongationReasonClPkRecords);
 
 			var query = context.Prolongations;
 

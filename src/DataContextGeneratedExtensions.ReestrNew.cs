@@ -28,7 +28,7 @@ public static partial class DataContextGeneratedExtensions
         // values; rows where either is null never match.
         return (from c in
                     context.ReadProts
-                where pksAsQueryable.Any(k => (c.RefIsn == k.Item1 && c.TableId == k.Item2) && c.UserIsn == k.Item3)
+                where pksAsQueryable.Any(k => (c.RefIsn == (long?)k.Item1 && c.TableId == k.Item2) && c.UserIsn == (long?)k.Item3)
                 select c);
     }
     public static IQueryable<IReestrNew> ReestrNew_Queryable_By_IsnReestr(this IDataContext context, IEnumerable<KeyRecord<long>> reestrNewPkRecords)

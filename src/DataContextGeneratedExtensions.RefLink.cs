@@ -22,7 +22,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             // The key list becomes a database-side set so the filter runs as a single query
             // instead of a long IN list built in memory.
             IQueryable<KeyRecord<long>> pksAsQueryable = context.AsQueryable(linkClPkRecords);
-            return context.LinkCls.Where(c => pksAsQueryable.Any(k => c.IsnLclassif == k.Item1));
+            return context.LinkCls.Where(c => pksAsQueryable.Any(k => c.IsnLclassif == (long?)k.Item1));
         }
 
         public static IQueryable<ILinkCl> LinkCl_Queryable_Of(this IDataContext context, IEnumerable<IRefLink> parents)

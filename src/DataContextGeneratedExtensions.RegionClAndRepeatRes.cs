@@ -77,7 +77,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 			// nullable column.
 			return context
 				.ListItems
-				.Where(c => pksAsQueryable.Any(k => c.RefIsn == k.Item1) && (c.KindObj == unchecked(333))); // Join it
+				.Where(c => pksAsQueryable.Any(k => c.RefIsn == k.Item1) && (c.KindObj == unchecked((long?)333))); // Join it
 		}
 		#endregion
 		#region IQueryable<IListItems> ListItems_Queryable_Of(this IDataContext context, IEnumerable<IRegionCl> parents)

@@ -27,7 +27,7 @@ public static partial class DataContextGeneratedExtensions
         // statement rather than a client-side loop over keys; the cast lets the non-null key be
         // compared with the nullable column.
         return set.Where(c =>
-            pksAsQueryable.Any(k => c.IsnReportClaim == k.Item1));
+            pksAsQueryable.Any(k => c.IsnReportClaim == (long?)k.Item1));
     }
 
     /// <summary>

@@ -20,7 +20,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 			// Only list items whose KindObj is 107 are returned, so a RefIsn that matches a key
 			// but has another kind is left out. The casts to long? let the nullable key column be
 			// compared with the key value.
-			return context.ListItems.Where(c => pksAsQueryable.Any(k => c.RefIsn == k.Item1) && c.KindObj == 107);
+			return context.ListItems.Where(c => pksAsQueryable.Any(k => (long?)c.RefIsn == k.Item1) && (long?)c.KindObj == (long?)107);
 		}
 
 		public static System.Linq.IQueryable<IListItems> ListItems_Queryable_Of(

@@ -29,7 +29,7 @@ namespace Briraria.Delo.Platform.Storage.Model
 			// matches no key.
 			return context.SevParticipantRules
 				.Where(c =>
-					pksAsQueryable.Any(k => k.Item1 == c.IsnParticipant && k.Item2 == c.IsnRule));
+					pksAsQueryable.Any(k => k.Item1 == (long?)c.IsnParticipant && k.Item2 == (long?)c.IsnRule));
 		}
 		/// <summary>
 		/// Возвращает запрос участников (SevParticipant),

@@ -15,7 +15,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             // The key is cast to long? to compare with the nullable column, so rows whose
             // IsnSevSyncReport is null never match. Duplicate keys do not duplicate rows, because
             // the filter only tests for existence.
-            return context.SevSyncReports.Where((ISevSyncReport c) => pksAsQueryable.Any((KeyRecord<long> k) => c.IsnSevSyncReport == k.Item1));
+            return context.SevSyncReports.Where((ISevSyncReport c) => pksAsQueryable.Any((KeyRecord<long> k) => c.IsnSevSyncReport == (long?)k.Item1));
         }
         public static IQueryable<ISevParticipant> SevParticipant_Queryable_Of(this IDataContext context, IEnumerable<ISevSyncReport> parents)
         {

@@ -16,7 +16,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             // query; the extension's own namespace names it as a table-valued-parameter operation.
             // The cast assumes every IDataContext passed here is also an IDbContext, otherwise it
             // throws InvalidCastException.
-            IQueryable<KeyRecord<long>> pksAsQueryable = context.AsQueryable(srchGroupPkRecords, null);
+            IQueryable<KeyRecord<long>> pksAsQueryable = ((IDbContext)context).AsQueryable(srchGroupPkRecords, null);
             IQueryable<Briraria.Delo.Platform.Storage.Model.IUserSrchGroup> queryable = context.UserSrchGroups;
 
             // The result is a query that has not run yet: the key sequence and the table are

@@ -25,7 +25,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             // the database query rather than in memory; this needs context to implement IDbContext
             // or the cast throws.
             var pksAsQueryable =
-                context
+                ((IDbContext)context)
                 .AsQueryable(userCardPkRecords);
 
             // The query is deferred: userCardPkRecords is read when the result is enumerated, not

@@ -23,7 +23,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             // The key is cast to long? to compare with the nullable IsnUser column. Rows whose
             // IsnUser is null never match. Because Any is used, a row is returned once even if its
             // key appears several times in the input, and an empty key set returns no rows.
-            return _.Where(c => pksAsQueryable.Any(k => c.IsnUser == k.Item1));
+            return _.Where(c => pksAsQueryable.Any(k => c.IsnUser == (long?)k.Item1));
         }
         
         public static IQueryable<IUserCertificate> UserCertificates_Queryable_Of(this IDataContext context, IEnumerable<IUserCl> parents)

@@ -23,7 +23,7 @@ public static partial class DataContextGeneratedExtensions
         // The casts to nullable long let the non-null key parts compare with the nullable columns;
         // rows whose column is null never match.
         return context.UserViews.Where(c => pksAsQueryable.Any(k =>
-        c.IsnUser == k.Item1 && c.IsnView == k.Item2));
+        c.IsnUser == (Nullable<long>)k.Item1 && c.IsnView == (Nullable<long>)k.Item2));
     }
 
     public static IQueryable<ISrchView> SrchView_Queryable_Of(this IDataContext context, IEnumerable<IUserView> parents)

@@ -29,7 +29,7 @@ public static partial class DataContextGeneratedExtensions
 		var pksAsQueryable = context.AsQueryable(wapiSessionPkRecords);
 		// The key is cast to Int64? so it can be compared with the nullable IslSid column; rows
 		// whose IslSid is null never match.
-		return context.WapiSessions.Where(c => pksAsQueryable.Any(k => c.IslSid == k.Item1));
+		return context.WapiSessions.Where(c => pksAsQueryable.Any(k => c.IslSid == (Int64?)k.Item1));
 	}
 
 	public static IQueryable<IUserCl> UserCl_Queryable_Of(this IDataContext context, IEnumerable<IWapiSession> parents)

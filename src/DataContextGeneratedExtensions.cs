@@ -211,7 +211,7 @@ namespace Briraria.Delo.Platform.Storage.Model
             // Unlike the delivery and case-file lookups, there is no null filter here, so every
             // document must have Securlevel set; the cast fails during enumeration if any document
             // has none.
-            var keys = parents.Select(entity => new TvpOperations.KeyRecord<long>(entity.Securlevel));
+            var keys = parents.Select(entity => new TvpOperations.KeyRecord<long>((long)entity.Securlevel));
 
             return
                 context.SecurityCl_Queryable_By_Securlevel(keys);
