@@ -18,12 +18,11 @@ namespace Briraria.Delo.Platform.Storage.Model
             // The keys are wrapped as a queryable so the filter below can run in the database as
             // part of the same query.
             var pksAsQueryable = context.AsQueryable(userClPkRecords);
-            var _ = context.UserCertificates;
 
             // The key is cast to long? to compare with the nullable IsnUser column. Rows whose
             // IsnUser is null never match. Because Any is used, a row is returned once even if its
             // key appears several times in the input, and an empty key set returns no rows.
-            return _.Where(c => pksAsQueryable.Any(k => c.IsnUser == (long?)k.Item1));
+            return context.UserCertificates.Where(c => pksAsQueryable.Any(k => c.IsnUser == (long?)k.Item1));
         }
         
         public static IQueryable<IUserCertificate> UserCertificates_Queryable_Of(this IDataContext context, IEnumerable<IUserCl> parents)
@@ -41,11 +40,10 @@ namespace Briraria.Delo.Platform.Storage.Model
         public static IQueryable<IUserDocgroupAccess> UserDocgroupAccess_Queryable_By_IsnLclassif(this IDataContext context, IEnumerable<KeyRecord<long>> userClPkRecords)
         {
             var pksAsQueryable = context.AsQueryable(userClPkRecords);
-            var _ = context.UserDocgroupAccesses;
 
             // The same nullable comparison as for certificates: rows with a null IsnLclassif are
             // never returned.
-            return _.Where(c => pksAsQueryable.Any(k => c.IsnLclassif == k.Item1));
+            return context.UserDocgroupAccesses.Where(c => pksAsQueryable.Any(k => c.IsnLclassif == k.Item1));
         }
         
         public static IQueryable<IUserDocgroupAccess> UserDocgroupAccesses_Queryable_Of(this IDataContext context, IEnumerable<IUserCl> parents)
@@ -58,9 +56,8 @@ namespace Briraria.Delo.Platform.Storage.Model
         public static IQueryable<IUserEditOrgType> UserEditOrgType_Queryable_By_IsnUser(this IDataContext context, IEnumerable<KeyRecord<long>> userClPkRecords)
         {
             var pksAsQueryable = context.AsQueryable(userClPkRecords);
-            var _ = context.UserEditOrgTypes;
 
-            return _.Where(c => pksAsQueryable.Any(k => c.IsnUser == k.Item1));
+            return context.UserEditOrgTypes.Where(c => pksAsQueryable.Any(k => c.IsnUser == k.Item1));
         }
         
         public static IQueryable<IUserEditOrgType> UserEditOrgTypes_Queryable_Of(this IDataContext context, IEnumerable<IUserCl> parents)
@@ -75,9 +72,8 @@ namespace Briraria.Delo.Platform.Storage.Model
         public static IQueryable<IUserHistory> UserHistory_Queryable_By_IsnLclassif(this IDataContext context, IEnumerable<KeyRecord<long>> userClPkRecords)
         {
             var pksAsQueryable = context.AsQueryable(userClPkRecords);
-            var _ = context.UserHistories;
 
-            return _.Where(c => pksAsQueryable.Any(k => c.IsnLclassif == k.Item1));
+            return context.UserHistories.Where(c => pksAsQueryable.Any(k => c.IsnLclassif == k.Item1));
         }
         
         public static IQueryable<IUserHistory> UserHistories_Queryable_Of(this IDataContext context, IEnumerable<IUserCl> parents)
@@ -90,9 +86,8 @@ namespace Briraria.Delo.Platform.Storage.Model
         public static IQueryable<IUserOrganiz> UserOrganiz_Queryable_By_IsnLclassif(this IDataContext context, IEnumerable<KeyRecord<long>> userClPkRecords)
         {
             var pksAsQueryable = context.AsQueryable(userClPkRecords);
-            var _ = context.UserOrganizs;
 
-            return _.Where(c => pksAsQueryable.Any(k => c.IsnLclassif == k.Item1));
+            return context.UserOrganizs.Where(c => pksAsQueryable.Any(k => c.IsnLclassif == k.Item1));
         }
         
         public static IQueryable<IUserOrganiz> UserOrganizs_Queryable_Of(this IDataContext context, IEnumerable<IUserCl> parents)
@@ -105,9 +100,8 @@ namespace Briraria.Delo.Platform.Storage.Model
         public static IQueryable<IUserRequest> UserRequest_Queryable_By_IsnUser(this IDataContext context, IEnumerable<KeyRecord<long>> userClPkRecords)
         {
             var pksAsQueryable = context.AsQueryable(userClPkRecords);
-            var _ = context.UserRequests;
 
-            return _.Where(c => pksAsQueryable.Any(k => c.IsnUser == k.Item1));
+            return context.UserRequests.Where(c => pksAsQueryable.Any(k => c.IsnUser == k.Item1));
         }
         
         public static IQueryable<IUserRequest> UserRequests_Queryable_Of(this IDataContext context, IEnumerable<IUserCl> parents)
