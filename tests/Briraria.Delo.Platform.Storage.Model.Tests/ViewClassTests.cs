@@ -98,7 +98,7 @@ namespace Briraria.Delo.Platform.Storage.Model.Tests
             var p = Props(type)[0];
             foreach (var name in new[] { p.Name.ToLowerInvariant(), p.Name.ToUpperInvariant(), "Nope" })
             {
-                Assert.Throws<ArgumentOutOfRangeException>("name", () => (object)o[name]);
+                Assert.Throws<ArgumentOutOfRangeException>("name", () => o[name]);
                 Assert.Throws<ArgumentOutOfRangeException>("name", () => { o[name] = ByName(Sample(p.PropertyType, 0)); });
                 Assert.Throws<ArgumentOutOfRangeException>("propertyName", () => (bool)o.IsModified(name));
             }
